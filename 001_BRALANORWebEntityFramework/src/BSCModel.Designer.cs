@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace BRALANOR.Web.EntityFramework
 {
@@ -10,7 +10,7 @@ namespace BRALANOR.Web.EntityFramework
     [EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Evaluation_Question")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Evaluation_Question : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Evaluation_Question : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Primitive Properties
     
@@ -28,7 +28,7 @@ namespace BRALANOR.Web.EntityFramework
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -48,7 +48,7 @@ namespace BRALANOR.Web.EntityFramework
             {
                 OnEvaluation_Category_FKChanging(value);
                 ReportPropertyChanging("Evaluation_Category_FK");
-                _Evaluation_Category_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Evaluation_Category_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Evaluation_Category_FK");
                 OnEvaluation_Category_FKChanged();
             }
@@ -67,7 +67,7 @@ namespace BRALANOR.Web.EntityFramework
             {
                 OnQuestionChanging(value);
                 ReportPropertyChanging("Question");
-                _Question = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Question = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Question");
                 OnQuestionChanged();
             }
@@ -97,11 +97,11 @@ namespace BRALANOR.Web.EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category").Value = value;
             }
         }
 
@@ -110,17 +110,17 @@ namespace BRALANOR.Web.EntityFramework
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::BRALANOR.Web.EntityFramework.Evaluation_Category> Evaluation_CategoryReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::BRALANOR.Web.EntityFramework.Evaluation_Category> Evaluation_CategoryReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category", value);
                 }
             }
         }
@@ -152,7 +152,7 @@ namespace BRALANOR.Web.EntityFramework
     [EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Evaluation_User")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Evaluation_User : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Evaluation_User : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Primitive Properties
     
@@ -170,7 +170,7 @@ namespace BRALANOR.Web.EntityFramework
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -190,7 +190,7 @@ namespace BRALANOR.Web.EntityFramework
             {
                 OnEvaluation_FKChanging(value);
                 ReportPropertyChanging("Evaluation_FK");
-                _Evaluation_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Evaluation_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Evaluation_FK");
                 OnEvaluation_FKChanged();
             }
@@ -209,7 +209,7 @@ namespace BRALANOR.Web.EntityFramework
             {
                 OnUser_FKChanging(value);
                 ReportPropertyChanging("User_FK");
-                _User_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _User_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("User_FK");
                 OnUser_FKChanged();
             }
@@ -228,7 +228,7 @@ namespace BRALANOR.Web.EntityFramework
             {
                 OnFilledChanging(value);
                 ReportPropertyChanging("Filled");
-                _Filled = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Filled = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Filled");
                 OnFilledChanged();
             }
@@ -247,7 +247,7 @@ namespace BRALANOR.Web.EntityFramework
             {
                 OnDateFilledChanging(value);
                 ReportPropertyChanging("DateFilled");
-                _DateFilled = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateFilled = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateFilled");
                 OnDateFilledChanged();
             }
@@ -281,11 +281,11 @@ namespace BRALANOR.Web.EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation>("BSCModel.FK_Evaluation_User_Evaluation", "Evaluation").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation>("BSCModel.FK_Evaluation_User_Evaluation", "Evaluation").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation>("BSCModel.FK_Evaluation_User_Evaluation", "Evaluation").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation>("BSCModel.FK_Evaluation_User_Evaluation", "Evaluation").Value = value;
             }
         }
 
@@ -294,17 +294,17 @@ namespace BRALANOR.Web.EntityFramework
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::BRALANOR.Web.EntityFramework.Evaluation> EvaluationReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::BRALANOR.Web.EntityFramework.Evaluation> EvaluationReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation>("BSCModel.FK_Evaluation_User_Evaluation", "Evaluation");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation>("BSCModel.FK_Evaluation_User_Evaluation", "Evaluation");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation>("BSCModel.FK_Evaluation_User_Evaluation", "Evaluation", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Web.EntityFramework.Evaluation>("BSCModel.FK_Evaluation_User_Evaluation", "Evaluation", value);
                 }
             }
         }
@@ -317,11 +317,11 @@ namespace BRALANOR.Web.EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.User>("BSCModel.FK_Evaluation_User_User", "User").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.User>("BSCModel.FK_Evaluation_User_User", "User").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.User>("BSCModel.FK_Evaluation_User_User", "User").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.User>("BSCModel.FK_Evaluation_User_User", "User").Value = value;
             }
         }
 
@@ -330,17 +330,17 @@ namespace BRALANOR.Web.EntityFramework
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::BRALANOR.Web.EntityFramework.User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::BRALANOR.Web.EntityFramework.User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.User>("BSCModel.FK_Evaluation_User_User", "User");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.User>("BSCModel.FK_Evaluation_User_User", "User");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Web.EntityFramework.User>("BSCModel.FK_Evaluation_User_User", "User", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Web.EntityFramework.User>("BSCModel.FK_Evaluation_User_User", "User", value);
                 }
             }
         }

@@ -5,10 +5,10 @@ namespace BRALANOR.Web.EntityFramework
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Critical_Success_Factor")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Critical_Success_Factor")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Critical_Success_Factor : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Critical_Success_Factor : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -35,7 +35,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Critical_Success_Factor_ID
         {
@@ -56,7 +56,7 @@ namespace BRALANOR.Web.EntityFramework
                     // read the old value. ReportPropertyChanged and the Changed hook come last.
                     // Writing the field earlier would lose the original value.
                     ReportPropertyChanging("Critical_Success_Factor_ID");
-                    _Critical_Success_Factor_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Critical_Success_Factor_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Critical_Success_Factor_ID");
                     Critical_Success_Factor_IDChanged();
                 }
@@ -69,7 +69,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -85,7 +85,7 @@ namespace BRALANOR.Web.EntityFramework
                 ReportPropertyChanging("Name");
                 // The false flag makes Name required: SetValidValue throws on null. Both the
                 // factory and any deserializer must therefore supply a non-null name.
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 NameChanged();
             }
@@ -97,7 +97,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -111,7 +111,7 @@ namespace BRALANOR.Web.EntityFramework
                 ReportPropertyChanging("Description");
                 // The true flag lets Description be null, and no length or content check happens
                 // here.
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
                 DescriptionChanged();
             }
@@ -123,7 +123,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Strategic_Target_FK
         {
@@ -135,7 +135,7 @@ namespace BRALANOR.Web.EntityFramework
             {
                 Strategic_Target_FKChanging(value);
                 ReportPropertyChanging("Strategic_Target_FK");
-                _Strategic_Target_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Strategic_Target_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Strategic_Target_FK");
                 Strategic_Target_FKChanged();
             }
@@ -151,7 +151,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -163,11 +163,11 @@ namespace BRALANOR.Web.EntityFramework
                 // even when Strategic_Target_FK holds a number, so callers must load or include it
                 // first. The relationship and role names must match the model exactly; a mismatch
                 // fails only at runtime.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target").Value = value;
             }
         }
         /// <summary>
@@ -175,11 +175,11 @@ namespace BRALANOR.Web.EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::BRALANOR.Web.EntityFramework.Strategic_Target> Strategic_TargetReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::BRALANOR.Web.EntityFramework.Strategic_Target> Strategic_TargetReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target");
             }
             set
             {
@@ -188,7 +188,7 @@ namespace BRALANOR.Web.EntityFramework
                 // rebuilt, which is why this property is a DataMember.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Web.EntityFramework.Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Web.EntityFramework.Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target", value);
                 }
             }
         }
@@ -203,10 +203,10 @@ namespace BRALANOR.Web.EntityFramework
     /// <summary>
     /// Enumeration
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Enumaration")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Enumaration")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Enumaration : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Enumaration : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -230,7 +230,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Enumaration_ID
         {
@@ -246,7 +246,7 @@ namespace BRALANOR.Web.EntityFramework
                 {
                     Enumaration_IDChanging(value);
                     ReportPropertyChanging("Enumaration_ID");
-                    _Enumaration_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Enumaration_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Enumaration_ID");
                     Enumaration_IDChanged();
                 }
@@ -259,7 +259,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Type_FK
         {
@@ -271,7 +271,7 @@ namespace BRALANOR.Web.EntityFramework
             {
                 Type_FKChanging(value);
                 ReportPropertyChanging("Type_FK");
-                _Type_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Type_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Type_FK");
                 Type_FKChanged();
             }
@@ -283,7 +283,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -297,7 +297,7 @@ namespace BRALANOR.Web.EntityFramework
                 ReportPropertyChanging("Name");
                 // Unlike the other Name properties, this one is nullable, which is why
                 // CreateEnumaration does not ask for it.
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Name");
                 NameChanged();
             }
@@ -309,13 +309,13 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] Image
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_Image);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_Image);
             }
             set
             {
@@ -323,7 +323,7 @@ namespace BRALANOR.Web.EntityFramework
                 ReportPropertyChanging("Image");
                 // Image is nullable, so assigning null clears the stored bytes and is still
                 // reported as a change.
-                _Image = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Image = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Image");
                 ImageChanged();
             }
@@ -339,7 +339,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Enumaration_Enumeration_Type", "Enumeration_Type")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Enumaration_Enumeration_Type", "Enumeration_Type")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
@@ -349,11 +349,11 @@ namespace BRALANOR.Web.EntityFramework
             {
                 // Value is null until the type is loaded or attached. Setting null removes the
                 // relationship rather than deleting either entity.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type").Value = value;
             }
         }
         /// <summary>
@@ -361,11 +361,11 @@ namespace BRALANOR.Web.EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::BRALANOR.Web.EntityFramework.Enumeration_Type> Enumeration_TypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::BRALANOR.Web.EntityFramework.Enumeration_Type> Enumeration_TypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Web.EntityFramework.Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type");
             }
             set
             {
@@ -374,7 +374,7 @@ namespace BRALANOR.Web.EntityFramework
                 // deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Web.EntityFramework.Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Web.EntityFramework.Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type", value);
                 }
             }
         }
@@ -389,10 +389,10 @@ namespace BRALANOR.Web.EntityFramework
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Enumeration_Type")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Enumeration_Type")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Enumeration_Type : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Enumeration_Type : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -416,7 +416,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -432,7 +432,7 @@ namespace BRALANOR.Web.EntityFramework
                 {
                     IDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     IDChanged();
                 }
@@ -445,7 +445,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -459,7 +459,7 @@ namespace BRALANOR.Web.EntityFramework
                 ReportPropertyChanging("Name");
                 // Name is required here as in Critical_Success_Factor. Null throws, including when
                 // it is passed to CreateEnumeration_Type.
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 NameChanged();
             }
@@ -475,17 +475,17 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Enumaration_Enumeration_Type", "Enumaration")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Enumaration_Enumeration_Type", "Enumaration")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::BRALANOR.Web.EntityFramework.Enumaration> Enumarations
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::BRALANOR.Web.EntityFramework.Enumaration> Enumarations
         {
             get
             {
                 // The collection is empty until related Enumarations are loaded or attached, so it
                 // reflects only what the context holds, not every row in the store.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BRALANOR.Web.EntityFramework.Enumaration>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumaration");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BRALANOR.Web.EntityFramework.Enumaration>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumaration");
             }
             set
             {
@@ -495,7 +495,7 @@ namespace BRALANOR.Web.EntityFramework
                 // looping.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BRALANOR.Web.EntityFramework.Enumaration>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumaration", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BRALANOR.Web.EntityFramework.Enumaration>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumaration", value);
                 }
             }
         }

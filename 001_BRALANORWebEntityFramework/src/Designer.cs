@@ -7,8 +7,8 @@ namespace BRALANOR.Web.EntityFramework
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Survey_Answer")]
-    public partial class Survey_Answer : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Survey_Answer")]
+    public partial class Survey_Answer : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -37,7 +37,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ID
         {
@@ -59,7 +59,7 @@ namespace BRALANOR.Web.EntityFramework
                     this.ReportPropertyChanging("ID");
                     // SetValidValue for a non-nullable int returns the value as is; the call keeps
                     // every scalar setter in the same validate-then-store shape.
-                    this._ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID");
                     this.OnIDChanged();
                 }
@@ -72,7 +72,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Question_FK
         {
@@ -86,7 +86,7 @@ namespace BRALANOR.Web.EntityFramework
                 // reports Question_FK as changed and can mark a tracked entity modified.
                 this.OnQuestion_FKChanging(value);
                 this.ReportPropertyChanging("Question_FK");
-                this._Question_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Question_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Question_FK");
                 this.OnQuestion_FKChanged();
             }
@@ -98,7 +98,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Answer
         {
@@ -112,7 +112,7 @@ namespace BRALANOR.Web.EntityFramework
                 this.ReportPropertyChanging("Answer");
                 // Passing false marks the string as non-nullable, so SetValidValue throws on null
                 // instead of storing it; the factory therefore also throws if answer is null.
-                this._Answer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Answer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Answer");
                 this.OnAnswerChanged();
             }
@@ -124,7 +124,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Order
         {
@@ -136,7 +136,7 @@ namespace BRALANOR.Web.EntityFramework
             {
                 this.OnOrderChanging(value);
                 this.ReportPropertyChanging("Order");
-                this._Order = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Order = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Order");
                 this.OnOrderChanged();
             }
@@ -154,7 +154,7 @@ namespace BRALANOR.Web.EntityFramework
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Survey_Answer_Survey_Question", "Survey_Question")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Survey_Answer_Survey_Question", "Survey_Question")]
         public BRALANOR.Web.EntityFramework.Survey_Question Survey_Question
         {
             get
@@ -162,11 +162,11 @@ namespace BRALANOR.Web.EntityFramework
                 // Reading Value returns null when the related question is not loaded into the
                 // context, even if Question_FK holds a valid key; load it through
                 // Survey_QuestionReference first.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question").Value = value;
             }
         }
         /// <summary>
@@ -174,13 +174,13 @@ namespace BRALANOR.Web.EntityFramework
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<BRALANOR.Web.EntityFramework.Survey_Question> Survey_QuestionReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<BRALANOR.Web.EntityFramework.Survey_Question> Survey_QuestionReference
         {
             get
             {
                 // Returns the reference object itself, which exposes Load and EntityKey for the
                 // related question without needing the question loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question");
             }
             set
             {
@@ -189,7 +189,7 @@ namespace BRALANOR.Web.EntityFramework
                 // reference without failing.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<BRALANOR.Web.EntityFramework.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<BRALANOR.Web.EntityFramework.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question", value);
                 }
             }
         }
@@ -202,8 +202,8 @@ namespace BRALANOR.Web.EntityFramework
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Survey_Question")]
-    public partial class Survey_Question : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Survey_Question")]
+    public partial class Survey_Question : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -231,7 +231,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ID
         {
@@ -245,7 +245,7 @@ namespace BRALANOR.Web.EntityFramework
                 {
                     this.OnIDChanging(value);
                     this.ReportPropertyChanging("ID");
-                    this._ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID");
                     this.OnIDChanged();
                 }
@@ -258,7 +258,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Form_FK
         {
@@ -273,7 +273,7 @@ namespace BRALANOR.Web.EntityFramework
                 // Form_FK and the Survey_Form navigation describe the same relationship; setting
                 // one to disagree with the other leaves the entity inconsistent until the context
                 // resolves it.
-                this._Form_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Form_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Form_FK");
                 this.OnForm_FKChanged();
             }
@@ -285,7 +285,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Question
         {
@@ -299,7 +299,7 @@ namespace BRALANOR.Web.EntityFramework
                 this.ReportPropertyChanging("Question");
                 // Passing false makes a null question text throw here, so CreateSurvey_Question
                 // rejects a null question argument.
-                this._Question = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Question = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Question");
                 this.OnQuestionChanged();
             }
@@ -311,7 +311,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Order
         {
@@ -323,7 +323,7 @@ namespace BRALANOR.Web.EntityFramework
             {
                 this.OnOrderChanging(value);
                 this.ReportPropertyChanging("Order");
-                this._Order = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Order = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Order");
                 this.OnOrderChanged();
             }
@@ -341,14 +341,14 @@ namespace BRALANOR.Web.EntityFramework
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Survey_Answer_Survey_Question", "Survey_Answer")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<BRALANOR.Web.EntityFramework.Survey_Answer> Survey_Answer
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Survey_Answer_Survey_Question", "Survey_Answer")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<BRALANOR.Web.EntityFramework.Survey_Answer> Survey_Answer
         {
             get
             {
                 // The collection holds only the answers loaded into or added to this context; an
                 // empty collection does not mean the question has no answers stored.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<BRALANOR.Web.EntityFramework.Survey_Answer>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Answer");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<BRALANOR.Web.EntityFramework.Survey_Answer>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Answer");
             }
             set
             {
@@ -356,7 +356,7 @@ namespace BRALANOR.Web.EntityFramework
                 // deserialization can set the property without losing the relationship.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<BRALANOR.Web.EntityFramework.Survey_Answer>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Answer", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<BRALANOR.Web.EntityFramework.Survey_Answer>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Answer", value);
                 }
             }
         }
@@ -366,18 +366,18 @@ namespace BRALANOR.Web.EntityFramework
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Survey_Question_Survey_Form", "Survey_Form")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Survey_Question_Survey_Form", "Survey_Form")]
         public BRALANOR.Web.EntityFramework.Survey_Form Survey_Form
         {
             get
             {
                 // Returns null until the related form is loaded or attached, regardless of the
                 // Form_FK value.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form").Value = value;
             }
         }
         /// <summary>
@@ -385,17 +385,17 @@ namespace BRALANOR.Web.EntityFramework
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<BRALANOR.Web.EntityFramework.Survey_Form> Survey_FormReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<BRALANOR.Web.EntityFramework.Survey_Form> Survey_FormReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<BRALANOR.Web.EntityFramework.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<BRALANOR.Web.EntityFramework.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form", value);
                 }
             }
         }
@@ -408,8 +408,8 @@ namespace BRALANOR.Web.EntityFramework
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Survey_Results")]
-    public partial class Survey_Results : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Survey_Results")]
+    public partial class Survey_Results : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -438,7 +438,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ID
         {
@@ -452,7 +452,7 @@ namespace BRALANOR.Web.EntityFramework
                 {
                     this.OnIDChanging(value);
                     this.ReportPropertyChanging("ID");
-                    this._ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID");
                     this.OnIDChanged();
                 }
@@ -465,7 +465,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int User_FK
         {
@@ -477,7 +477,7 @@ namespace BRALANOR.Web.EntityFramework
             {
                 this.OnUser_FKChanging(value);
                 this.ReportPropertyChanging("User_FK");
-                this._User_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._User_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("User_FK");
                 this.OnUser_FKChanged();
             }
@@ -489,7 +489,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Answer_FK
         {
@@ -501,7 +501,7 @@ namespace BRALANOR.Web.EntityFramework
             {
                 this.OnAnswer_FKChanging(value);
                 this.ReportPropertyChanging("Answer_FK");
-                this._Answer_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Answer_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Answer_FK");
                 this.OnAnswer_FKChanged();
             }
@@ -518,8 +518,8 @@ namespace BRALANOR.Web.EntityFramework
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Task_Progress")]
-    public partial class Task_Progress : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Task_Progress")]
+    public partial class Task_Progress : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -549,7 +549,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Task_Progress_ID
         {
@@ -565,7 +565,7 @@ namespace BRALANOR.Web.EntityFramework
                 {
                     this.OnTask_Progress_IDChanging(value);
                     this.ReportPropertyChanging("Task_Progress_ID");
-                    this._Task_Progress_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Task_Progress_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Task_Progress_ID");
                     this.OnTask_Progress_IDChanged();
                 }
@@ -578,7 +578,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Task_FK
         {
@@ -590,7 +590,7 @@ namespace BRALANOR.Web.EntityFramework
             {
                 this.OnTask_FKChanging(value);
                 this.ReportPropertyChanging("Task_FK");
-                this._Task_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Task_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Task_FK");
                 this.OnTask_FKChanged();
             }
@@ -602,7 +602,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Completition
         {
@@ -614,7 +614,7 @@ namespace BRALANOR.Web.EntityFramework
             {
                 this.OnCompletitionChanging(value);
                 this.ReportPropertyChanging("Completition");
-                this._Completition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Completition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Completition");
                 this.OnCompletitionChanged();
             }
@@ -626,7 +626,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Date
         {
@@ -640,7 +640,7 @@ namespace BRALANOR.Web.EntityFramework
                 this.ReportPropertyChanging("Date");
                 // SetValidValue for DateTime returns the value unchanged; its Kind and time-of-day
                 // are kept as supplied.
-                this._Date = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Date = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Date");
                 this.OnDateChanged();
             }
@@ -658,18 +658,18 @@ namespace BRALANOR.Web.EntityFramework
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Task_Progress_Task", "Task")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Task_Progress_Task", "Task")]
         public BRALANOR.Web.EntityFramework.Task Task
         {
             get
             {
                 // Returns null when the related task is not loaded; use TaskReference.Load or an
                 // Include in the query to fill it.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Task>("BSCModel.FK_Task_Progress_Task", "Task").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Task>("BSCModel.FK_Task_Progress_Task", "Task").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Task>("BSCModel.FK_Task_Progress_Task", "Task").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Task>("BSCModel.FK_Task_Progress_Task", "Task").Value = value;
             }
         }
         /// <summary>
@@ -677,11 +677,11 @@ namespace BRALANOR.Web.EntityFramework
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<BRALANOR.Web.EntityFramework.Task> TaskReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<BRALANOR.Web.EntityFramework.Task> TaskReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Task>("BSCModel.FK_Task_Progress_Task", "Task");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Task>("BSCModel.FK_Task_Progress_Task", "Task");
             }
             set
             {
@@ -689,7 +689,7 @@ namespace BRALANOR.Web.EntityFramework
                 // throw; to remove the link set Task to null instead.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<BRALANOR.Web.EntityFramework.Task>("BSCModel.FK_Task_Progress_Task", "Task", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<BRALANOR.Web.EntityFramework.Task>("BSCModel.FK_Task_Progress_Task", "Task", value);
                 }
             }
         }

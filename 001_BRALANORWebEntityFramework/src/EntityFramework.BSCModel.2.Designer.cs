@@ -5,10 +5,10 @@ namespace BRALANOR.Web.EntityFramework
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="KPI")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="KPI")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class KPI : global::System.Data.Objects.DataClasses.EntityObject
+    public class KPI : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -34,7 +34,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int KPI_ID
         {
@@ -47,7 +47,7 @@ namespace BRALANOR.Web.EntityFramework
                 if (_KPI_ID != value)
                 {
                     ReportPropertyChanging("KPI_ID");
-                    _KPI_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _KPI_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("KPI_ID");
                 }
             }
@@ -57,7 +57,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Type_FK
         {
@@ -68,7 +68,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("Type_FK");
-                _Type_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Type_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Type_FK");
             }
         }
@@ -77,7 +77,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Solution_FK
         {
@@ -88,7 +88,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("Solution_FK");
-                _Solution_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Solution_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Solution_FK");
             }
         }
@@ -97,7 +97,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name
         {
@@ -108,7 +108,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
             }
         }
@@ -117,7 +117,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Description
         {
@@ -128,7 +128,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
             }
         }
@@ -137,7 +137,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Measure
         {
@@ -148,7 +148,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("Measure");
-                _Measure = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Measure = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Measure");
             }
         }
@@ -157,7 +157,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Optimization
         {
@@ -168,7 +168,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("Optimization");
-                _Optimization = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Optimization = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Optimization");
             }
         }
@@ -177,7 +177,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Target_Description
         {
@@ -188,7 +188,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("Target_Description");
-                _Target_Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Target_Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Target_Description");
             }
         }
@@ -197,7 +197,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Priority
         {
@@ -208,7 +208,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("Priority");
-                _Priority = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Priority = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Priority");
             }
         }
@@ -217,7 +217,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Perspective_FK
         {
@@ -228,7 +228,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("Perspective_FK");
-                _Perspective_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Perspective_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Perspective_FK");
             }
         }
@@ -237,7 +237,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime DateCreated
         {
@@ -248,7 +248,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("DateCreated");
-                _DateCreated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateCreated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateCreated");
             }
         }
@@ -260,7 +260,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_KPI_Business_Solution", "Business_Solution")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_KPI_Business_Solution", "Business_Solution")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -268,11 +268,11 @@ namespace BRALANOR.Web.EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Business_Solution>("BSCModel.FK_KPI_Business_Solution", "Business_Solution").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Business_Solution>("BSCModel.FK_KPI_Business_Solution", "Business_Solution").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Business_Solution>("BSCModel.FK_KPI_Business_Solution", "Business_Solution").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Business_Solution>("BSCModel.FK_KPI_Business_Solution", "Business_Solution").Value = value;
             }
         }
         /// <summary>
@@ -280,17 +280,17 @@ namespace BRALANOR.Web.EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Business_Solution> Business_SolutionReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Business_Solution> Business_SolutionReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Business_Solution>("BSCModel.FK_KPI_Business_Solution", "Business_Solution");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Business_Solution>("BSCModel.FK_KPI_Business_Solution", "Business_Solution");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Business_Solution>("BSCModel.FK_KPI_Business_Solution", "Business_Solution", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Business_Solution>("BSCModel.FK_KPI_Business_Solution", "Business_Solution", value);
                 }
             }
         }
@@ -298,7 +298,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_KPI_Perspective", "Perspective")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_KPI_Perspective", "Perspective")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -306,11 +306,11 @@ namespace BRALANOR.Web.EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Perspective>("BSCModel.FK_KPI_Perspective", "Perspective").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Perspective>("BSCModel.FK_KPI_Perspective", "Perspective").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Perspective>("BSCModel.FK_KPI_Perspective", "Perspective").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Perspective>("BSCModel.FK_KPI_Perspective", "Perspective").Value = value;
             }
         }
         /// <summary>
@@ -318,17 +318,17 @@ namespace BRALANOR.Web.EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Perspective> PerspectiveReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Perspective> PerspectiveReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Perspective>("BSCModel.FK_KPI_Perspective", "Perspective");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Perspective>("BSCModel.FK_KPI_Perspective", "Perspective");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Perspective>("BSCModel.FK_KPI_Perspective", "Perspective", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Perspective>("BSCModel.FK_KPI_Perspective", "Perspective", value);
                 }
             }
         }
@@ -336,21 +336,21 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_KPI_Progress_KPI", "KPI_Progress")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_KPI_Progress_KPI", "KPI_Progress")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<KPI_Progress> KPI_Progress
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<KPI_Progress> KPI_Progress
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<KPI_Progress>("BSCModel.FK_KPI_Progress_KPI", "KPI_Progress");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<KPI_Progress>("BSCModel.FK_KPI_Progress_KPI", "KPI_Progress");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<KPI_Progress>("BSCModel.FK_KPI_Progress_KPI", "KPI_Progress", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<KPI_Progress>("BSCModel.FK_KPI_Progress_KPI", "KPI_Progress", value);
                 }
             }
         }
@@ -358,21 +358,21 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Personal_KPI_KPI", "Personal_KPI")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Personal_KPI_KPI", "Personal_KPI")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Personal_KPI> Personal_KPI
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Personal_KPI> Personal_KPI
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Personal_KPI>("BSCModel.FK_Personal_KPI_KPI", "Personal_KPI");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Personal_KPI>("BSCModel.FK_Personal_KPI_KPI", "Personal_KPI");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Personal_KPI>("BSCModel.FK_Personal_KPI_KPI", "Personal_KPI", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Personal_KPI>("BSCModel.FK_Personal_KPI_KPI", "Personal_KPI", value);
                 }
             }
         }
@@ -380,21 +380,21 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_SBU_KPI_KPI", "SBU_KPI")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_SBU_KPI_KPI", "SBU_KPI")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SBU_KPI> SBU_KPI
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SBU_KPI> SBU_KPI
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SBU_KPI>("BSCModel.FK_SBU_KPI_KPI", "SBU_KPI");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SBU_KPI>("BSCModel.FK_SBU_KPI_KPI", "SBU_KPI");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SBU_KPI>("BSCModel.FK_SBU_KPI_KPI", "SBU_KPI", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SBU_KPI>("BSCModel.FK_SBU_KPI_KPI", "SBU_KPI", value);
                 }
             }
         }
@@ -404,10 +404,10 @@ namespace BRALANOR.Web.EntityFramework
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Personal_KPI")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Personal_KPI")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class Personal_KPI : global::System.Data.Objects.DataClasses.EntityObject
+    public class Personal_KPI : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -433,7 +433,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Personal_KPI_ID
         {
@@ -446,7 +446,7 @@ namespace BRALANOR.Web.EntityFramework
                 if (_Personal_KPI_ID != value)
                 {
                     ReportPropertyChanging("Personal_KPI_ID");
-                    _Personal_KPI_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Personal_KPI_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Personal_KPI_ID");
                 }
             }
@@ -456,7 +456,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name
         {
@@ -467,7 +467,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
             }
         }
@@ -476,7 +476,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Description
         {
@@ -487,7 +487,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
             }
         }
@@ -496,7 +496,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Weight
         {
@@ -507,7 +507,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("Weight");
-                _Weight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Weight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Weight");
             }
         }
@@ -516,7 +516,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> Score
         {
@@ -527,7 +527,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("Score");
-                _Score = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Score = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Score");
             }
         }
@@ -536,7 +536,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string VerbalEvaluation
         {
@@ -547,7 +547,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("VerbalEvaluation");
-                _VerbalEvaluation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _VerbalEvaluation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("VerbalEvaluation");
             }
         }
@@ -556,7 +556,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int User_FK
         {
@@ -567,7 +567,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("User_FK");
-                _User_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _User_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("User_FK");
             }
         }
@@ -576,7 +576,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> KPI_FK
         {
@@ -587,7 +587,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 ReportPropertyChanging("KPI_FK");
-                _KPI_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _KPI_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("KPI_FK");
             }
         }
@@ -600,7 +600,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Personal_KPI_KPI", "KPI")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Personal_KPI_KPI", "KPI")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -608,11 +608,11 @@ namespace BRALANOR.Web.EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<KPI>("BSCModel.FK_Personal_KPI_KPI", "KPI").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<KPI>("BSCModel.FK_Personal_KPI_KPI", "KPI").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<KPI>("BSCModel.FK_Personal_KPI_KPI", "KPI").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<KPI>("BSCModel.FK_Personal_KPI_KPI", "KPI").Value = value;
             }
         }
         /// <summary>
@@ -620,17 +620,17 @@ namespace BRALANOR.Web.EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<KPI> KPIReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<KPI> KPIReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<KPI>("BSCModel.FK_Personal_KPI_KPI", "KPI");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<KPI>("BSCModel.FK_Personal_KPI_KPI", "KPI");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<KPI>("BSCModel.FK_Personal_KPI_KPI", "KPI", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<KPI>("BSCModel.FK_Personal_KPI_KPI", "KPI", value);
                 }
             }
         }
@@ -638,7 +638,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Personal_KPI_User", "User")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Personal_KPI_User", "User")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -646,11 +646,11 @@ namespace BRALANOR.Web.EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("BSCModel.FK_Personal_KPI_User", "User").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("BSCModel.FK_Personal_KPI_User", "User").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("BSCModel.FK_Personal_KPI_User", "User").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("BSCModel.FK_Personal_KPI_User", "User").Value = value;
             }
         }
         /// <summary>
@@ -658,17 +658,17 @@ namespace BRALANOR.Web.EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("BSCModel.FK_Personal_KPI_User", "User");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("BSCModel.FK_Personal_KPI_User", "User");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("BSCModel.FK_Personal_KPI_User", "User", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("BSCModel.FK_Personal_KPI_User", "User", value);
                 }
             }
         }

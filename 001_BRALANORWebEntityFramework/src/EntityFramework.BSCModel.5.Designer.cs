@@ -2,9 +2,9 @@ using System;
 
 namespace BRALANOR.Web.EntityFramework {
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Strategic_Target")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Strategic_Target")]
     [System.Serializable()]
-    public class Strategic_Target : System.Data.Objects.DataClasses.EntityObject {
+    public class Strategic_Target : System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         public static Strategic_Target CreateStrategic_Target(int strategic_Target_ID, string name) {
             Strategic_Target strategic_Target = new Strategic_Target();
             strategic_Target.Strategic_Target_ID = strategic_Target_ID;
@@ -13,7 +13,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private int _Strategic_Target_ID;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int Strategic_Target_ID {
             get {
                 return _Strategic_Target_ID;
@@ -28,7 +28,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private string _Name;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string Name {
             get {
                 return _Name;
@@ -41,7 +41,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private string _Description;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Description {
             get {
                 return _Description;
@@ -54,7 +54,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private Nullable<int> _Start_Value;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<int> Start_Value {
             get {
                 return _Start_Value;
@@ -67,7 +67,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private string _Start_Description;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Start_Description {
             get {
                 return _Start_Description;
@@ -80,7 +80,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private Nullable<int> _Target_Value;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<int> Target_Value {
             get {
                 return _Target_Value;
@@ -93,7 +93,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private string _Target_Description;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Target_Description {
             get {
                 return _Target_Description;
@@ -105,53 +105,53 @@ namespace BRALANOR.Web.EntityFramework {
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Business_Solution_Strategic_Target", "Business_Solution")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Business_Solution_Strategic_Target", "Business_Solution")]
         [System.Xml.Serialization.SoapIgnoreAttribute()]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Data.Objects.DataClasses.EntityCollection<Business_Solution> Business_Solution {
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Business_Solution> Business_Solution {
             get {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Business_Solution>("BSCModel.FK_Business_Solution_Strategic_Target", "Business_Solution");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Business_Solution>("BSCModel.FK_Business_Solution_Strategic_Target", "Business_Solution");
             }
             set {
                 if ((value != null)) {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Business_Solution>("BSCModel.FK_Business_Solution_Strategic_Target", "Business_Solution", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Business_Solution>("BSCModel.FK_Business_Solution_Strategic_Target", "Business_Solution", value);
                 }
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Critical_Success_Factors_Critical_Success_Factors", "Critical_Success" +
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Critical_Success_Factors_Critical_Success_Factors", "Critical_Success" +
             "_Factor")]
         [System.Xml.Serialization.SoapIgnoreAttribute()]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Data.Objects.DataClasses.EntityCollection<Critical_Success_Factor> Critical_Success_Factor {
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Critical_Success_Factor> Critical_Success_Factor {
             get {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Critical_Success_Factor>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Critical_Success_Factor");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Critical_Success_Factor>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Critical_Success_Factor");
             }
             set {
                 if ((value != null)) {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Critical_Success_Factor>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Critical_Success_Factor", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Critical_Success_Factor>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Critical_Success_Factor", value);
                 }
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Node_Strategic_Target", "Strategy_Node")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Node_Strategic_Target", "Strategy_Node")]
         [System.Xml.Serialization.SoapIgnoreAttribute()]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Data.Objects.DataClasses.EntityCollection<Strategy_Node> Strategy_Node {
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Strategy_Node> Strategy_Node {
             get {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Strategy_Node>("BSCModel.FK_Strategy_Node_Strategic_Target", "Strategy_Node");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Strategy_Node>("BSCModel.FK_Strategy_Node_Strategic_Target", "Strategy_Node");
             }
             set {
                 if ((value != null)) {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Strategy_Node>("BSCModel.FK_Strategy_Node_Strategic_Target", "Strategy_Node", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Strategy_Node>("BSCModel.FK_Strategy_Node_Strategic_Target", "Strategy_Node", value);
                 }
             }
         }
     }
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Strategy_Arrow")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Strategy_Arrow")]
     [System.Serializable()]
-    public class Strategy_Arrow : System.Data.Objects.DataClasses.EntityObject {
+    public class Strategy_Arrow : System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         public static Strategy_Arrow CreateStrategy_Arrow(int strategy_Arrow_ID, int strategy_Node_From_FK, int strategy_Node_To_FK, double bend) {
             Strategy_Arrow strategy_Arrow = new Strategy_Arrow();
             strategy_Arrow.Strategy_Arrow_ID = strategy_Arrow_ID;
@@ -162,7 +162,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private int _Strategy_Arrow_ID;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int Strategy_Arrow_ID {
             get {
                 return _Strategy_Arrow_ID;
@@ -177,7 +177,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private int _Strategy_Node_From_FK;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int Strategy_Node_From_FK {
             get {
                 return _Strategy_Node_From_FK;
@@ -190,7 +190,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private int _Strategy_Node_To_FK;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int Strategy_Node_To_FK {
             get {
                 return _Strategy_Node_To_FK;
@@ -203,7 +203,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private string _Name;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Name {
             get {
                 return _Name;
@@ -216,7 +216,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private string _Description;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Description {
             get {
                 return _Description;
@@ -229,7 +229,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private string _Color;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Color {
             get {
                 return _Color;
@@ -242,7 +242,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private double _Bend;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public double Bend {
             get {
                 return _Bend;
@@ -254,58 +254,58 @@ namespace BRALANOR.Web.EntityFramework {
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Node")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Node")]
         [System.Xml.Serialization.SoapIgnoreAttribute()]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public Strategy_Node Strategy_Node {
             get {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Node").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Node").Value;
             }
             set {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Node").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Node").Value = value;
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.ComponentModel.Browsable(false)]
-        public System.Data.Objects.DataClasses.EntityReference<Strategy_Node> Strategy_NodeReference {
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<Strategy_Node> Strategy_NodeReference {
             get {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Node");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Node");
             }
             set {
                 if ((value != null)) {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Node", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Node", value);
                 }
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Arrow_Strategy_Node", "Strategy_Node")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Arrow_Strategy_Node", "Strategy_Node")]
         [System.Xml.Serialization.SoapIgnoreAttribute()]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public Strategy_Node Strategy_Node1 {
             get {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Node", "Strategy_Node").Value;
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Node", "Strategy_Node").Value;
             }
             set {
-                ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Node", "Strategy_Node").Value = value;
+                ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Node", "Strategy_Node").Value = value;
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.ComponentModel.Browsable(false)]
-        public System.Data.Objects.DataClasses.EntityReference<Strategy_Node> Strategy_Node1Reference {
+        public System.Data.Entity.Core.Objects.DataClasses.EntityReference<Strategy_Node> Strategy_Node1Reference {
             get {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Node", "Strategy_Node");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Node", "Strategy_Node");
             }
             set {
                 if ((value != null)) {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Node", "Strategy_Node", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Strategy_Node>("BSCModel.FK_Strategy_Arrow_Strategy_Node", "Strategy_Node", value);
                 }
             }
         }
     }
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Strategy_Map")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Strategy_Map")]
     [System.Serializable()]
-    public class Strategy_Map : System.Data.Objects.DataClasses.EntityObject {
+    public class Strategy_Map : System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         public static Strategy_Map CreateStrategy_Map(int strategy_Map_ID, string name) {
             Strategy_Map strategy_Map = new Strategy_Map();
             strategy_Map.Strategy_Map_ID = strategy_Map_ID;
@@ -314,7 +314,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private int _Strategy_Map_ID;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int Strategy_Map_ID {
             get {
                 return _Strategy_Map_ID;
@@ -329,7 +329,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private string _Name;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string Name {
             get {
                 return _Name;
@@ -342,7 +342,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private string _Description;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Description {
             get {
                 return _Description;
@@ -355,7 +355,7 @@ namespace BRALANOR.Web.EntityFramework {
         }
         private Nullable<int> _Type;
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<int> Type {
             get {
                 return _Type;
@@ -367,16 +367,16 @@ namespace BRALANOR.Web.EntityFramework {
             }
         }
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Node_Strategy_Map", "Strategy_Node")]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Node_Strategy_Map", "Strategy_Node")]
         [System.Xml.Serialization.SoapIgnoreAttribute()]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public System.Data.Objects.DataClasses.EntityCollection<Strategy_Node> Strategy_Node {
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Strategy_Node> Strategy_Node {
             get {
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Strategy_Node>("BSCModel.FK_Strategy_Node_Strategy_Map", "Strategy_Node");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Strategy_Node>("BSCModel.FK_Strategy_Node_Strategy_Map", "Strategy_Node");
             }
             set {
                 if ((value != null)) {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Strategy_Node>("BSCModel.FK_Strategy_Node_Strategy_Map", "Strategy_Node", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Strategy_Node>("BSCModel.FK_Strategy_Node_Strategy_Map", "Strategy_Node", value);
                 }
             }
         }

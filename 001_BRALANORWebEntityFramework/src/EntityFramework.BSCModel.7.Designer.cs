@@ -6,9 +6,9 @@ namespace BRALANOR.Web.EntityFramework
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="BSCModel", Name="User_Group")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="BSCModel", Name="User_Group")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class User_Group : global::System.Data.Objects.DataClasses.EntityObject
+    public class User_Group : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         public static User_Group CreateUser_Group(int id, int user_FK, int group_FK)
         {
@@ -23,7 +23,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ID
         {
@@ -36,7 +36,7 @@ namespace BRALANOR.Web.EntityFramework
                 if (this._ID != value)
                 {
                     this.ReportPropertyChanging("ID");
-                    this._ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID");
                 }
             }
@@ -46,7 +46,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int User_FK
         {
@@ -57,7 +57,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 this.ReportPropertyChanging("User_FK");
-                this._User_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._User_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("User_FK");
             }
         }
@@ -66,7 +66,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Group_FK
         {
@@ -77,7 +77,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 this.ReportPropertyChanging("Group_FK");
-                this._Group_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Group_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Group_FK");
             }
         }
@@ -89,7 +89,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_User_Group_Group", "Group")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_User_Group_Group", "Group")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
@@ -97,11 +97,11 @@ namespace BRALANOR.Web.EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Group>("BSCModel.FK_User_Group_Group", "Group").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Group>("BSCModel.FK_User_Group_Group", "Group").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Group>("BSCModel.FK_User_Group_Group", "Group").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Group>("BSCModel.FK_User_Group_Group", "Group").Value = value;
             }
         }
 
@@ -110,17 +110,17 @@ namespace BRALANOR.Web.EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<BRALANOR.Web.EntityFramework.Group> GroupReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<BRALANOR.Web.EntityFramework.Group> GroupReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Group>("BSCModel.FK_User_Group_Group", "Group");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.Group>("BSCModel.FK_User_Group_Group", "Group");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BRALANOR.Web.EntityFramework.Group>("BSCModel.FK_User_Group_Group", "Group", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BRALANOR.Web.EntityFramework.Group>("BSCModel.FK_User_Group_Group", "Group", value);
                 }
             }
         }
@@ -128,7 +128,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_User_Group_User", "User")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_User_Group_User", "User")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
@@ -136,11 +136,11 @@ namespace BRALANOR.Web.EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.User>("BSCModel.FK_User_Group_User", "User").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.User>("BSCModel.FK_User_Group_User", "User").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.User>("BSCModel.FK_User_Group_User", "User").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.User>("BSCModel.FK_User_Group_User", "User").Value = value;
             }
         }
 
@@ -149,17 +149,17 @@ namespace BRALANOR.Web.EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<BRALANOR.Web.EntityFramework.User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<BRALANOR.Web.EntityFramework.User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.User>("BSCModel.FK_User_Group_User", "User");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BRALANOR.Web.EntityFramework.User>("BSCModel.FK_User_Group_User", "User");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BRALANOR.Web.EntityFramework.User>("BSCModel.FK_User_Group_User", "User", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BRALANOR.Web.EntityFramework.User>("BSCModel.FK_User_Group_User", "User", value);
                 }
             }
         }
@@ -171,9 +171,9 @@ namespace BRALANOR.Web.EntityFramework
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="BSCModel", Name="User_Settings")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="BSCModel", Name="User_Settings")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class User_Settings : global::System.Data.Objects.DataClasses.EntityObject
+    public class User_Settings : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
 
@@ -192,7 +192,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ID_User_Settings
         {
@@ -205,7 +205,7 @@ namespace BRALANOR.Web.EntityFramework
                 if (this._ID_User_Settings != value)
                 {
                     this.ReportPropertyChanging("ID_User_Settings");
-                    this._ID_User_Settings = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._ID_User_Settings = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("ID_User_Settings");
                 }
             }
@@ -215,7 +215,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Language
         {
@@ -226,7 +226,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 this.ReportPropertyChanging("Language");
-                this._Language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Language = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Language");
             }
         }
@@ -235,7 +235,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Theme
         {
@@ -246,7 +246,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 this.ReportPropertyChanging("Theme");
-                this._Theme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this._Theme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Theme");
             }
         }
@@ -255,7 +255,7 @@ namespace BRALANOR.Web.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Active
         {
@@ -266,7 +266,7 @@ namespace BRALANOR.Web.EntityFramework
             set
             {
                 this.ReportPropertyChanging("Active");
-                this._Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Active");
             }
         }

@@ -6,10 +6,10 @@ namespace BRALANOR.Core.DataAccessLayer
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Critical_Success_Factor")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Critical_Success_Factor")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Critical_Success_Factor : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Critical_Success_Factor : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -34,7 +34,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Critical_Success_Factor_ID
         {
@@ -48,7 +48,7 @@ namespace BRALANOR.Core.DataAccessLayer
                 {
                     Critical_Success_Factor_IDChanging(value);
                     ReportPropertyChanging("Critical_Success_Factor_ID");
-                    _Critical_Success_Factor_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Critical_Success_Factor_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Critical_Success_Factor_ID");
                     Critical_Success_Factor_IDChanged();
                 }
@@ -61,7 +61,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -73,7 +73,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 NameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 NameChanged();
             }
@@ -85,7 +85,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -97,7 +97,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 DescriptionChanging(value);
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
                 DescriptionChanged();
             }
@@ -109,7 +109,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Strategic_Target_FK
         {
@@ -121,7 +121,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 Strategic_Target_FKChanging(value);
                 ReportPropertyChanging("Strategic_Target_FK");
-                _Strategic_Target_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Strategic_Target_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Strategic_Target_FK");
                 Strategic_Target_FKChanged();
             }
@@ -137,7 +137,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -145,11 +145,11 @@ namespace BRALANOR.Core.DataAccessLayer
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target").Value = value;
             }
         }
         /// <summary>
@@ -157,17 +157,17 @@ namespace BRALANOR.Core.DataAccessLayer
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Strategic_Target> Strategic_TargetReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Strategic_Target> Strategic_TargetReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Strategic_Target>("BSCModel.FK_Critical_Success_Factors_Critical_Success_Factors", "Strategic_Target", value);
                 }
             }
         }
@@ -181,10 +181,10 @@ namespace BRALANOR.Core.DataAccessLayer
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Enumaration")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Enumaration")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Enumaration : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Enumaration : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -207,7 +207,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Enumaration_ID
         {
@@ -221,7 +221,7 @@ namespace BRALANOR.Core.DataAccessLayer
                 {
                     Enumaration_IDChanging(value);
                     ReportPropertyChanging("Enumaration_ID");
-                    _Enumaration_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Enumaration_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Enumaration_ID");
                     Enumaration_IDChanged();
                 }
@@ -234,7 +234,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Type_FK
         {
@@ -246,7 +246,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 Type_FKChanging(value);
                 ReportPropertyChanging("Type_FK");
-                _Type_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Type_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Type_FK");
                 Type_FKChanged();
             }
@@ -258,7 +258,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -270,7 +270,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 NameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Name");
                 NameChanged();
             }
@@ -282,19 +282,19 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public byte[] Image
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_Image);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_Image);
             }
             set
             {
                 ImageChanging(value);
                 ReportPropertyChanging("Image");
-                _Image = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Image = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Image");
                 ImageChanged();
             }
@@ -310,7 +310,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Enumaration_Enumeration_Type", "Enumeration_Type")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Enumaration_Enumeration_Type", "Enumeration_Type")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -318,11 +318,11 @@ namespace BRALANOR.Core.DataAccessLayer
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type").Value = value;
             }
         }
         /// <summary>
@@ -330,17 +330,17 @@ namespace BRALANOR.Core.DataAccessLayer
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Enumeration_Type> Enumeration_TypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Enumeration_Type> Enumeration_TypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Enumeration_Type>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumeration_Type", value);
                 }
             }
         }
@@ -354,10 +354,10 @@ namespace BRALANOR.Core.DataAccessLayer
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Enumeration_Type")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Enumeration_Type")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Enumeration_Type : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Enumeration_Type : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -380,7 +380,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -394,7 +394,7 @@ namespace BRALANOR.Core.DataAccessLayer
                 {
                     IDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     IDChanged();
                 }
@@ -407,7 +407,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -419,7 +419,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 NameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 NameChanged();
             }
@@ -435,21 +435,21 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Enumaration_Enumeration_Type", "Enumaration")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Enumaration_Enumeration_Type", "Enumaration")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Enumaration> Enumarations
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Enumaration> Enumarations
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Enumaration>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumaration");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Enumaration>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumaration");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Enumaration>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumaration", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Enumaration>("BSCModel.FK_Enumaration_Enumeration_Type", "Enumaration", value);
                 }
             }
         }
@@ -463,10 +463,10 @@ namespace BRALANOR.Core.DataAccessLayer
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Evaluation")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Evaluation")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Evaluation : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Evaluation : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -495,7 +495,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -509,7 +509,7 @@ namespace BRALANOR.Core.DataAccessLayer
                 {
                     IDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     IDChanged();
                 }
@@ -522,7 +522,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -534,7 +534,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 NameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 NameChanged();
             }
@@ -546,7 +546,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -558,7 +558,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 DescriptionChanging(value);
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
                 DescriptionChanged();
             }
@@ -570,7 +570,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Instruction
         {
@@ -582,7 +582,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 InstructionChanging(value);
                 ReportPropertyChanging("Instruction");
-                _Instruction = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Instruction = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Instruction");
                 InstructionChanged();
             }
@@ -594,7 +594,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime StartDate
         {
@@ -606,7 +606,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 StartDateChanging(value);
                 ReportPropertyChanging("StartDate");
-                _StartDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _StartDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("StartDate");
                 StartDateChanged();
             }
@@ -618,7 +618,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime EndDate
         {
@@ -630,7 +630,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 EndDateChanging(value);
                 ReportPropertyChanging("EndDate");
-                _EndDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EndDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EndDate");
                 EndDateChanged();
             }
@@ -642,7 +642,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Repetition
         {
@@ -654,7 +654,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 RepetitionChanging(value);
                 ReportPropertyChanging("Repetition");
-                _Repetition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Repetition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Repetition");
                 RepetitionChanged();
             }
@@ -670,42 +670,42 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Evaluation_Category_Evaluation", "Evaluation_Category")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Evaluation_Category_Evaluation", "Evaluation_Category")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Evaluation_Category> Evaluation_Category
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Evaluation_Category> Evaluation_Category
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Evaluation_Category>("BSCModel.FK_Evaluation_Category_Evaluation", "Evaluation_Category");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Evaluation_Category>("BSCModel.FK_Evaluation_Category_Evaluation", "Evaluation_Category");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Evaluation_Category>("BSCModel.FK_Evaluation_Category_Evaluation", "Evaluation_Category", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Evaluation_Category>("BSCModel.FK_Evaluation_Category_Evaluation", "Evaluation_Category", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Evaluation_User_Evaluation", "Evaluation_User")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Evaluation_User_Evaluation", "Evaluation_User")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Evaluation_User> Evaluation_User
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Evaluation_User> Evaluation_User
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Evaluation_User>("BSCModel.FK_Evaluation_User_Evaluation", "Evaluation_User");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Evaluation_User>("BSCModel.FK_Evaluation_User_Evaluation", "Evaluation_User");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Evaluation_User>("BSCModel.FK_Evaluation_User_Evaluation", "Evaluation_User", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Evaluation_User>("BSCModel.FK_Evaluation_User_Evaluation", "Evaluation_User", value);
                 }
             }
         }
@@ -719,10 +719,10 @@ namespace BRALANOR.Core.DataAccessLayer
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Evaluation_Category")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Evaluation_Category")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Evaluation_Category : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Evaluation_Category : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -753,7 +753,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -767,7 +767,7 @@ namespace BRALANOR.Core.DataAccessLayer
                 {
                     IDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     IDChanged();
                 }
@@ -780,7 +780,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -792,7 +792,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 NameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 NameChanged();
             }
@@ -804,7 +804,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NumberOfQuestions
         {
@@ -816,7 +816,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 NumberOfQuestionsChanging(value);
                 ReportPropertyChanging("NumberOfQuestions");
-                _NumberOfQuestions = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NumberOfQuestions = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NumberOfQuestions");
                 NumberOfQuestionsChanged();
             }
@@ -828,7 +828,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Min
         {
@@ -840,7 +840,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 MinChanging(value);
                 ReportPropertyChanging("Min");
-                _Min = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Min = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Min");
                 MinChanged();
             }
@@ -852,7 +852,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Max
         {
@@ -864,7 +864,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 MaxChanging(value);
                 ReportPropertyChanging("Max");
-                _Max = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Max = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Max");
                 MaxChanged();
             }
@@ -876,7 +876,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Evaluation_FK
         {
@@ -888,7 +888,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 Evaluation_FKChanging(value);
                 ReportPropertyChanging("Evaluation_FK");
-                _Evaluation_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Evaluation_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Evaluation_FK");
                 Evaluation_FKChanged();
             }
@@ -904,7 +904,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Evaluation_Category_Evaluation", "Evaluation")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Evaluation_Category_Evaluation", "Evaluation")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -912,11 +912,11 @@ namespace BRALANOR.Core.DataAccessLayer
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Evaluation>("BSCModel.FK_Evaluation_Category_Evaluation", "Evaluation").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Evaluation>("BSCModel.FK_Evaluation_Category_Evaluation", "Evaluation").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Evaluation>("BSCModel.FK_Evaluation_Category_Evaluation", "Evaluation").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Evaluation>("BSCModel.FK_Evaluation_Category_Evaluation", "Evaluation").Value = value;
             }
         }
         /// <summary>
@@ -924,38 +924,38 @@ namespace BRALANOR.Core.DataAccessLayer
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Evaluation> EvaluationReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Evaluation> EvaluationReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Evaluation>("BSCModel.FK_Evaluation_Category_Evaluation", "Evaluation");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Evaluation>("BSCModel.FK_Evaluation_Category_Evaluation", "Evaluation");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Evaluation>("BSCModel.FK_Evaluation_Category_Evaluation", "Evaluation", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Evaluation>("BSCModel.FK_Evaluation_Category_Evaluation", "Evaluation", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Evaluation_Question_Evaluation_Category", "Evaluation_Question")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Evaluation_Question_Evaluation_Category", "Evaluation_Question")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Evaluation_Question> Evaluation_Question
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Evaluation_Question> Evaluation_Question
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Evaluation_Question>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Question");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Evaluation_Question>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Question");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Evaluation_Question>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Question", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Evaluation_Question>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Question", value);
                 }
             }
         }
@@ -969,10 +969,10 @@ namespace BRALANOR.Core.DataAccessLayer
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Evaluation_Question")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Evaluation_Question")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class Evaluation_Question : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Evaluation_Question : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -997,7 +997,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -1011,7 +1011,7 @@ namespace BRALANOR.Core.DataAccessLayer
                 {
                     IDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     IDChanged();
                 }
@@ -1024,7 +1024,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Evaluation_Category_FK
         {
@@ -1036,7 +1036,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 Evaluation_Category_FKChanging(value);
                 ReportPropertyChanging("Evaluation_Category_FK");
-                _Evaluation_Category_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Evaluation_Category_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Evaluation_Category_FK");
                 Evaluation_Category_FKChanged();
             }
@@ -1048,7 +1048,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Question
         {
@@ -1060,7 +1060,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 QuestionChanging(value);
                 ReportPropertyChanging("Question");
-                _Question = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Question = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Question");
                 QuestionChanged();
             }
@@ -1076,7 +1076,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1084,11 +1084,11 @@ namespace BRALANOR.Core.DataAccessLayer
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category").Value = value;
             }
         }
         /// <summary>
@@ -1096,17 +1096,17 @@ namespace BRALANOR.Core.DataAccessLayer
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Evaluation_Category> Evaluation_CategoryReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Evaluation_Category> Evaluation_CategoryReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Evaluation_Category>("BSCModel.FK_Evaluation_Question_Evaluation_Category", "Evaluation_Category", value);
                 }
             }
         }

@@ -2,8 +2,8 @@ namespace BRALANOR.Core.DataAccessLayer
 {
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Strategy_Node")]
-    public partial class Strategy_Node : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Strategy_Node")]
+    public partial class Strategy_Node : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -29,7 +29,7 @@ namespace BRALANOR.Core.DataAccessLayer
         #endregion
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Strategy_Node_ID
         {
@@ -43,7 +43,7 @@ namespace BRALANOR.Core.DataAccessLayer
                 {
                     OnStrategy_Node_IDChanging(value);
                     ReportPropertyChanging("Strategy_Node_ID");
-                    _Strategy_Node_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Strategy_Node_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Strategy_Node_ID");
                     OnStrategy_Node_IDChanged();
                 }
@@ -53,7 +53,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnStrategy_Node_IDChanging(global::System.Int32 value);
         partial void OnStrategy_Node_IDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Strategy_Map_FK
         {
@@ -65,7 +65,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnStrategy_Map_FKChanging(value);
                 ReportPropertyChanging("Strategy_Map_FK");
-                _Strategy_Map_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Strategy_Map_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Strategy_Map_FK");
                 OnStrategy_Map_FKChanged();
             }
@@ -74,7 +74,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnStrategy_Map_FKChanging(global::System.Int32 value);
         partial void OnStrategy_Map_FKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Strategy_Target_FK
         {
@@ -86,7 +86,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnStrategy_Target_FKChanging(value);
                 ReportPropertyChanging("Strategy_Target_FK");
-                _Strategy_Target_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Strategy_Target_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Strategy_Target_FK");
                 OnStrategy_Target_FKChanged();
             }
@@ -95,7 +95,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnStrategy_Target_FKChanging(global::System.Int32 value);
         partial void OnStrategy_Target_FKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> CoordX
         {
@@ -107,7 +107,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnCoordXChanging(value);
                 ReportPropertyChanging("CoordX");
-                _CoordX = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CoordX = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CoordX");
                 OnCoordXChanged();
             }
@@ -116,7 +116,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnCoordXChanging(global::System.Nullable<global::System.Int32> value);
         partial void OnCoordXChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> CoordY
         {
@@ -128,7 +128,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnCoordYChanging(value);
                 ReportPropertyChanging("CoordY");
-                _CoordY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CoordY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CoordY");
                 OnCoordYChanged();
             }
@@ -137,7 +137,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnCoordYChanging(global::System.Nullable<global::System.Int32> value);
         partial void OnCoordYChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Positioned
         {
@@ -149,7 +149,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnPositionedChanging(value);
                 ReportPropertyChanging("Positioned");
-                _Positioned = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Positioned = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Positioned");
                 OnPositionedChanged();
             }
@@ -158,7 +158,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnPositionedChanging(global::System.Boolean value);
         partial void OnPositionedChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColorText
         {
@@ -170,7 +170,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnColorTextChanging(value);
                 ReportPropertyChanging("ColorText");
-                _ColorText = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColorText = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColorText");
                 OnColorTextChanged();
             }
@@ -179,7 +179,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnColorTextChanging(global::System.String value);
         partial void OnColorTextChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColorBackground
         {
@@ -191,7 +191,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnColorBackgroundChanging(value);
                 ReportPropertyChanging("ColorBackground");
-                _ColorBackground = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColorBackground = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColorBackground");
                 OnColorBackgroundChanged();
             }
@@ -200,7 +200,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnColorBackgroundChanging(global::System.String value);
         partial void OnColorBackgroundChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Double Bend
         {
@@ -212,7 +212,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnBendChanging(value);
                 ReportPropertyChanging("Bend");
-                _Bend = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Bend = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Bend");
                 OnBendChanged();
             }
@@ -227,102 +227,102 @@ namespace BRALANOR.Core.DataAccessLayer
     
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Node_Strategic_Target", "Strategic_Target")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Node_Strategic_Target", "Strategic_Target")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::BRALANOR.Core.DataAccessLayer.Strategic_Target Strategic_Target
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategic_Target>("BSCModel.FK_Strategy_Node_Strategic_Target", "Strategic_Target").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategic_Target>("BSCModel.FK_Strategy_Node_Strategic_Target", "Strategic_Target").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategic_Target>("BSCModel.FK_Strategy_Node_Strategic_Target", "Strategic_Target").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategic_Target>("BSCModel.FK_Strategy_Node_Strategic_Target", "Strategic_Target").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::BRALANOR.Core.DataAccessLayer.Strategic_Target> Strategic_TargetReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::BRALANOR.Core.DataAccessLayer.Strategic_Target> Strategic_TargetReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategic_Target>("BSCModel.FK_Strategy_Node_Strategic_Target", "Strategic_Target");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategic_Target>("BSCModel.FK_Strategy_Node_Strategic_Target", "Strategic_Target");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategic_Target>("BSCModel.FK_Strategy_Node_Strategic_Target", "Strategic_Target", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategic_Target>("BSCModel.FK_Strategy_Node_Strategic_Target", "Strategic_Target", value);
                 }
             }
         }
     
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Arrow")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Arrow")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::BRALANOR.Core.DataAccessLayer.Strategy_Arrow> Strategy_Arrow
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::BRALANOR.Core.DataAccessLayer.Strategy_Arrow> Strategy_Arrow
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Strategy_Arrow>("BSCModel.FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Arrow");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Strategy_Arrow>("BSCModel.FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Arrow");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Strategy_Arrow>("BSCModel.FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Arrow", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Strategy_Arrow>("BSCModel.FK_Strategy_Arrow_Strategy_Arrow", "Strategy_Arrow", value);
                 }
             }
         }
     
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Arrow_Strategy_Node", "Strategy_Arrow")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Arrow_Strategy_Node", "Strategy_Arrow")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::BRALANOR.Core.DataAccessLayer.Strategy_Arrow> Strategy_Arrow1
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::BRALANOR.Core.DataAccessLayer.Strategy_Arrow> Strategy_Arrow1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Strategy_Arrow>("BSCModel.FK_Strategy_Arrow_Strategy_Node", "Strategy_Arrow");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Strategy_Arrow>("BSCModel.FK_Strategy_Arrow_Strategy_Node", "Strategy_Arrow");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Strategy_Arrow>("BSCModel.FK_Strategy_Arrow_Strategy_Node", "Strategy_Arrow", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Strategy_Arrow>("BSCModel.FK_Strategy_Arrow_Strategy_Node", "Strategy_Arrow", value);
                 }
             }
         }
     
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Node_Strategy_Map", "Strategy_Map")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Strategy_Node_Strategy_Map", "Strategy_Map")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::BRALANOR.Core.DataAccessLayer.Strategy_Map Strategy_Map
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategy_Map>("BSCModel.FK_Strategy_Node_Strategy_Map", "Strategy_Map").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategy_Map>("BSCModel.FK_Strategy_Node_Strategy_Map", "Strategy_Map").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategy_Map>("BSCModel.FK_Strategy_Node_Strategy_Map", "Strategy_Map").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategy_Map>("BSCModel.FK_Strategy_Node_Strategy_Map", "Strategy_Map").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::BRALANOR.Core.DataAccessLayer.Strategy_Map> Strategy_MapReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::BRALANOR.Core.DataAccessLayer.Strategy_Map> Strategy_MapReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategy_Map>("BSCModel.FK_Strategy_Node_Strategy_Map", "Strategy_Map");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategy_Map>("BSCModel.FK_Strategy_Node_Strategy_Map", "Strategy_Map");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategy_Map>("BSCModel.FK_Strategy_Node_Strategy_Map", "Strategy_Map", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Core.DataAccessLayer.Strategy_Map>("BSCModel.FK_Strategy_Node_Strategy_Map", "Strategy_Map", value);
                 }
             }
         }
@@ -333,8 +333,8 @@ namespace BRALANOR.Core.DataAccessLayer
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Survey_Answer")]
-    public partial class Survey_Answer : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Survey_Answer")]
+    public partial class Survey_Answer : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -358,7 +358,7 @@ namespace BRALANOR.Core.DataAccessLayer
         #endregion
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -372,7 +372,7 @@ namespace BRALANOR.Core.DataAccessLayer
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -382,7 +382,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnIDChanging(global::System.Int32 value);
         partial void OnIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Question_FK
         {
@@ -394,7 +394,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnQuestion_FKChanging(value);
                 ReportPropertyChanging("Question_FK");
-                _Question_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Question_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Question_FK");
                 OnQuestion_FKChanged();
             }
@@ -403,7 +403,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnQuestion_FKChanging(global::System.Int32 value);
         partial void OnQuestion_FKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Answer
         {
@@ -415,7 +415,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnAnswerChanging(value);
                 ReportPropertyChanging("Answer");
-                _Answer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Answer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Answer");
                 OnAnswerChanged();
             }
@@ -424,7 +424,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnAnswerChanging(global::System.String value);
         partial void OnAnswerChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Order
         {
@@ -436,7 +436,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnOrderChanging(value);
                 ReportPropertyChanging("Order");
-                _Order = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Order = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Order");
                 OnOrderChanged();
             }
@@ -451,32 +451,32 @@ namespace BRALANOR.Core.DataAccessLayer
     
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Survey_Answer_Survey_Question", "Survey_Question")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Survey_Answer_Survey_Question", "Survey_Question")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::BRALANOR.Core.DataAccessLayer.Survey_Question Survey_Question
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::BRALANOR.Core.DataAccessLayer.Survey_Question> Survey_QuestionReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::BRALANOR.Core.DataAccessLayer.Survey_Question> Survey_QuestionReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Question>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Question", value);
                 }
             }
         }
@@ -487,8 +487,8 @@ namespace BRALANOR.Core.DataAccessLayer
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Survey_Form")]
-    public partial class Survey_Form : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Survey_Form")]
+    public partial class Survey_Form : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -510,7 +510,7 @@ namespace BRALANOR.Core.DataAccessLayer
         #endregion
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -524,7 +524,7 @@ namespace BRALANOR.Core.DataAccessLayer
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -534,7 +534,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnIDChanging(global::System.Int32 value);
         partial void OnIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -546,7 +546,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -555,7 +555,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnNameChanging(global::System.String value);
         partial void OnNameChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Description
         {
@@ -567,7 +567,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnDescriptionChanging(value);
                 ReportPropertyChanging("Description");
-                _Description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Description");
                 OnDescriptionChanged();
             }
@@ -576,7 +576,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnDescriptionChanging(global::System.String value);
         partial void OnDescriptionChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Target
         {
@@ -588,7 +588,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnTargetChanging(value);
                 ReportPropertyChanging("Target");
-                _Target = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Target = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Target");
                 OnTargetChanged();
             }
@@ -597,7 +597,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnTargetChanging(global::System.String value);
         partial void OnTargetChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.TimeSpan> CreationTime
         {
@@ -609,7 +609,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnCreationTimeChanging(value);
                 ReportPropertyChanging("CreationTime");
-                _CreationTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreationTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CreationTime");
                 OnCreationTimeChanged();
             }
@@ -618,7 +618,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnCreationTimeChanging(global::System.Nullable<global::System.TimeSpan> value);
         partial void OnCreationTimeChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.TimeSpan LastModifiedTime
         {
@@ -630,7 +630,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnLastModifiedTimeChanging(value);
                 ReportPropertyChanging("LastModifiedTime");
-                _LastModifiedTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LastModifiedTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LastModifiedTime");
                 OnLastModifiedTimeChanged();
             }
@@ -645,19 +645,19 @@ namespace BRALANOR.Core.DataAccessLayer
     
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Survey_Question_Survey_Form", "Survey_Question")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Survey_Question_Survey_Form", "Survey_Question")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::BRALANOR.Core.DataAccessLayer.Survey_Question> Survey_Question
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::BRALANOR.Core.DataAccessLayer.Survey_Question> Survey_Question
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Survey_Question>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Question");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Survey_Question>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Question");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Survey_Question>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Question", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Survey_Question>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Question", value);
                 }
             }
         }
@@ -668,8 +668,8 @@ namespace BRALANOR.Core.DataAccessLayer
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Survey_Question")]
-    public partial class Survey_Question : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Survey_Question")]
+    public partial class Survey_Question : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -693,7 +693,7 @@ namespace BRALANOR.Core.DataAccessLayer
         #endregion
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -707,7 +707,7 @@ namespace BRALANOR.Core.DataAccessLayer
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -717,7 +717,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnIDChanging(global::System.Int32 value);
         partial void OnIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Form_FK
         {
@@ -729,7 +729,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnForm_FKChanging(value);
                 ReportPropertyChanging("Form_FK");
-                _Form_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Form_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Form_FK");
                 OnForm_FKChanged();
             }
@@ -738,7 +738,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnForm_FKChanging(global::System.Int32 value);
         partial void OnForm_FKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Question
         {
@@ -750,7 +750,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnQuestionChanging(value);
                 ReportPropertyChanging("Question");
-                _Question = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Question = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Question");
                 OnQuestionChanged();
             }
@@ -759,7 +759,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnQuestionChanging(global::System.String value);
         partial void OnQuestionChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Order
         {
@@ -771,7 +771,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnOrderChanging(value);
                 ReportPropertyChanging("Order");
-                _Order = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Order = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Order");
                 OnOrderChanged();
             }
@@ -786,51 +786,51 @@ namespace BRALANOR.Core.DataAccessLayer
     
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Survey_Answer_Survey_Question", "Survey_Answer")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Survey_Answer_Survey_Question", "Survey_Answer")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::BRALANOR.Core.DataAccessLayer.Survey_Answer> Survey_Answer
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::BRALANOR.Core.DataAccessLayer.Survey_Answer> Survey_Answer
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Survey_Answer>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Answer");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Survey_Answer>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Answer");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Survey_Answer>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Answer", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::BRALANOR.Core.DataAccessLayer.Survey_Answer>("BSCModel.FK_Survey_Answer_Survey_Question", "Survey_Answer", value);
                 }
             }
         }
     
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Survey_Question_Survey_Form", "Survey_Form")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Survey_Question_Survey_Form", "Survey_Form")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::BRALANOR.Core.DataAccessLayer.Survey_Form Survey_Form
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::BRALANOR.Core.DataAccessLayer.Survey_Form> Survey_FormReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::BRALANOR.Core.DataAccessLayer.Survey_Form> Survey_FormReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::BRALANOR.Core.DataAccessLayer.Survey_Form>("BSCModel.FK_Survey_Question_Survey_Form", "Survey_Form", value);
                 }
             }
         }
@@ -841,8 +841,8 @@ namespace BRALANOR.Core.DataAccessLayer
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Survey_Results")]
-    public partial class Survey_Results : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Survey_Results")]
+    public partial class Survey_Results : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -864,7 +864,7 @@ namespace BRALANOR.Core.DataAccessLayer
         #endregion
         #region Primitive Properties
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -878,7 +878,7 @@ namespace BRALANOR.Core.DataAccessLayer
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -888,7 +888,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnIDChanging(global::System.Int32 value);
         partial void OnIDChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 User_FK
         {
@@ -900,7 +900,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnUser_FKChanging(value);
                 ReportPropertyChanging("User_FK");
-                _User_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _User_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("User_FK");
                 OnUser_FKChanged();
             }
@@ -909,7 +909,7 @@ namespace BRALANOR.Core.DataAccessLayer
         partial void OnUser_FKChanging(global::System.Int32 value);
         partial void OnUser_FKChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Answer_FK
         {
@@ -921,7 +921,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnAnswer_FKChanging(value);
                 ReportPropertyChanging("Answer_FK");
-                _Answer_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Answer_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Answer_FK");
                 OnAnswer_FKChanged();
             }

@@ -7,10 +7,10 @@ namespace BRALANOR.Core.DataAccessLayer
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="User")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="User")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class User : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class User : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -42,7 +42,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -56,7 +56,7 @@ namespace BRALANOR.Core.DataAccessLayer
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -69,7 +69,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Firstname
         {
@@ -81,7 +81,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnFirstnameChanging(value);
                 ReportPropertyChanging("Firstname");
-                _Firstname = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Firstname = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Firstname");
                 OnFirstnameChanged();
             }
@@ -93,7 +93,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Lastname
         {
@@ -105,7 +105,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnLastnameChanging(value);
                 ReportPropertyChanging("Lastname");
-                _Lastname = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Lastname = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Lastname");
                 OnLastnameChanged();
             }
@@ -117,7 +117,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Email
         {
@@ -129,7 +129,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnEmailChanging(value);
                 ReportPropertyChanging("Email");
-                _Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Email");
                 OnEmailChanged();
             }
@@ -141,7 +141,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Role_FK
         {
@@ -153,7 +153,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnRole_FKChanging(value);
                 ReportPropertyChanging("Role_FK");
-                _Role_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Role_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Role_FK");
                 OnRole_FKChanged();
             }
@@ -165,7 +165,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Login
         {
@@ -177,7 +177,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnLoginChanging(value);
                 ReportPropertyChanging("Login");
-                _Login = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Login = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Login");
                 OnLoginChanged();
             }
@@ -189,7 +189,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Password
         {
@@ -201,7 +201,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnPasswordChanging(value);
                 ReportPropertyChanging("Password");
-                _Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Password");
                 OnPasswordChanged();
             }
@@ -213,7 +213,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EmployeeID
         {
@@ -225,7 +225,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnEmployeeIDChanging(value);
                 ReportPropertyChanging("EmployeeID");
-                _EmployeeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EmployeeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EmployeeID");
                 OnEmployeeIDChanged();
             }
@@ -237,7 +237,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> SBU_FK
         {
@@ -249,7 +249,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnSBU_FKChanging(value);
                 ReportPropertyChanging("SBU_FK");
-                _SBU_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SBU_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("SBU_FK");
                 OnSBU_FKChanged();
             }
@@ -261,7 +261,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Job_Position
         {
@@ -273,7 +273,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnJob_PositionChanging(value);
                 ReportPropertyChanging("Job_Position");
-                _Job_Position = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Job_Position = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Job_Position");
                 OnJob_PositionChanged();
             }
@@ -285,7 +285,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> HireDate
         {
@@ -297,7 +297,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnHireDateChanging(value);
                 ReportPropertyChanging("HireDate");
-                _HireDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HireDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HireDate");
                 OnHireDateChanged();
             }
@@ -309,7 +309,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> Salary
         {
@@ -321,7 +321,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnSalaryChanging(value);
                 ReportPropertyChanging("Salary");
-                _Salary = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Salary = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Salary");
                 OnSalaryChanged();
             }
@@ -333,7 +333,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Manager_FK
         {
@@ -345,7 +345,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnManager_FKChanging(value);
                 ReportPropertyChanging("Manager_FK");
-                _Manager_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Manager_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Manager_FK");
                 OnManager_FKChanged();
             }
@@ -357,7 +357,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Salutation
         {
@@ -369,7 +369,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnSalutationChanging(value);
                 ReportPropertyChanging("Salutation");
-                _Salutation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Salutation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Salutation");
                 OnSalutationChanged();
             }
@@ -381,7 +381,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Prefix
         {
@@ -393,7 +393,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnPrefixChanging(value);
                 ReportPropertyChanging("Prefix");
-                _Prefix = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Prefix = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Prefix");
                 OnPrefixChanged();
             }
@@ -405,7 +405,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Suffix
         {
@@ -417,7 +417,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnSuffixChanging(value);
                 ReportPropertyChanging("Suffix");
-                _Suffix = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Suffix = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Suffix");
                 OnSuffixChanged();
             }
@@ -429,7 +429,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Phone
         {
@@ -441,7 +441,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnPhoneChanging(value);
                 ReportPropertyChanging("Phone");
-                _Phone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Phone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Phone");
                 OnPhoneChanged();
             }
@@ -453,7 +453,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Birthdate
         {
@@ -465,7 +465,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnBirthdateChanging(value);
                 ReportPropertyChanging("Birthdate");
-                _Birthdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Birthdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Birthdate");
                 OnBirthdateChanged();
             }
@@ -477,19 +477,19 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] Photo
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_Photo);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_Photo);
             }
             set
             {
                 OnPhotoChanging(value);
                 ReportPropertyChanging("Photo");
-                _Photo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Photo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Photo");
                 OnPhotoChanged();
             }
@@ -501,7 +501,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> Enabled
         {
@@ -513,7 +513,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnEnabledChanging(value);
                 ReportPropertyChanging("Enabled");
-                _Enabled = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Enabled = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Enabled");
                 OnEnabledChanged();
             }
@@ -525,7 +525,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> User_Setting_FK
         {
@@ -537,7 +537,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnUser_Setting_FKChanging(value);
                 ReportPropertyChanging("User_Setting_FK");
-                _User_Setting_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _User_Setting_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("User_Setting_FK");
                 OnUser_Setting_FKChanged();
             }
@@ -556,18 +556,18 @@ namespace BRALANOR.Core.DataAccessLayer
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Evaluation_User_User", "Evaluation_User")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Evaluation_User> Evaluation_User
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Evaluation_User_User", "Evaluation_User")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Evaluation_User> Evaluation_User
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Evaluation_User>("BSCModel.FK_Evaluation_User_User", "Evaluation_User");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Evaluation_User>("BSCModel.FK_Evaluation_User_User", "Evaluation_User");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Evaluation_User>("BSCModel.FK_Evaluation_User_User", "Evaluation_User", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Evaluation_User>("BSCModel.FK_Evaluation_User_User", "Evaluation_User", value);
                 }
             }
         }
@@ -578,18 +578,18 @@ namespace BRALANOR.Core.DataAccessLayer
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Personal_KPI_User", "Personal_KPI")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Personal_KPI> Personal_KPI
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Personal_KPI_User", "Personal_KPI")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Personal_KPI> Personal_KPI
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Personal_KPI>("BSCModel.FK_Personal_KPI_User", "Personal_KPI");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Personal_KPI>("BSCModel.FK_Personal_KPI_User", "Personal_KPI");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Personal_KPI>("BSCModel.FK_Personal_KPI_User", "Personal_KPI", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Personal_KPI>("BSCModel.FK_Personal_KPI_User", "Personal_KPI", value);
                 }
             }
         }
@@ -599,17 +599,17 @@ namespace BRALANOR.Core.DataAccessLayer
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_User_Role", "Role")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_User_Role", "Role")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Role Role
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("BSCModel.FK_User_Role", "Role").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("BSCModel.FK_User_Role", "Role").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("BSCModel.FK_User_Role", "Role").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("BSCModel.FK_User_Role", "Role").Value = value;
             }
         }
         /// <summary>
@@ -617,17 +617,17 @@ namespace BRALANOR.Core.DataAccessLayer
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Role> RoleReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Role> RoleReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("BSCModel.FK_User_Role", "Role");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Role>("BSCModel.FK_User_Role", "Role");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Role>("BSCModel.FK_User_Role", "Role", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Role>("BSCModel.FK_User_Role", "Role", value);
                 }
             }
         }
@@ -637,17 +637,17 @@ namespace BRALANOR.Core.DataAccessLayer
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_User_SBU", "SBU")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_User_SBU", "SBU")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public SBU SBU
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SBU>("BSCModel.FK_User_SBU", "SBU").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SBU>("BSCModel.FK_User_SBU", "SBU").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SBU>("BSCModel.FK_User_SBU", "SBU").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SBU>("BSCModel.FK_User_SBU", "SBU").Value = value;
             }
         }
         /// <summary>
@@ -655,17 +655,17 @@ namespace BRALANOR.Core.DataAccessLayer
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<SBU> SBUReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SBU> SBUReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SBU>("BSCModel.FK_User_SBU", "SBU");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SBU>("BSCModel.FK_User_SBU", "SBU");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SBU>("BSCModel.FK_User_SBU", "SBU", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SBU>("BSCModel.FK_User_SBU", "SBU", value);
                 }
             }
         }
@@ -675,19 +675,19 @@ namespace BRALANOR.Core.DataAccessLayer
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Training_User", "Training")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Training_User", "Training")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Training> Trainings
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Training> Trainings
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Training>("BSCModel.FK_Training_User", "Training");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Training>("BSCModel.FK_Training_User", "Training");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Training>("BSCModel.FK_Training_User", "Training", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Training>("BSCModel.FK_Training_User", "Training", value);
                 }
             }
         }
@@ -697,19 +697,19 @@ namespace BRALANOR.Core.DataAccessLayer
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_User_Group_User", "User_Group")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_User_Group_User", "User_Group")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<User_Group> User_Group
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<User_Group> User_Group
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<User_Group>("BSCModel.FK_User_Group_User", "User_Group");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<User_Group>("BSCModel.FK_User_Group_User", "User_Group");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<User_Group>("BSCModel.FK_User_Group_User", "User_Group", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<User_Group>("BSCModel.FK_User_Group_User", "User_Group", value);
                 }
             }
         }
@@ -720,10 +720,10 @@ namespace BRALANOR.Core.DataAccessLayer
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="User_Group")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="User_Group")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class User_Group : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class User_Group : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -749,7 +749,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID
         {
@@ -763,7 +763,7 @@ namespace BRALANOR.Core.DataAccessLayer
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -776,7 +776,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 User_FK
         {
@@ -788,7 +788,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnUser_FKChanging(value);
                 ReportPropertyChanging("User_FK");
-                _User_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _User_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("User_FK");
                 OnUser_FKChanged();
             }
@@ -800,7 +800,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Group_FK
         {
@@ -812,7 +812,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnGroup_FKChanging(value);
                 ReportPropertyChanging("Group_FK");
-                _Group_FK = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Group_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Group_FK");
                 OnGroup_FKChanged();
             }
@@ -830,17 +830,17 @@ namespace BRALANOR.Core.DataAccessLayer
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_User_Group_Group", "Group")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_User_Group_Group", "Group")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Group Group
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Group>("BSCModel.FK_User_Group_Group", "Group").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Group>("BSCModel.FK_User_Group_Group", "Group").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Group>("BSCModel.FK_User_Group_Group", "Group").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Group>("BSCModel.FK_User_Group_Group", "Group").Value = value;
             }
         }
         /// <summary>
@@ -848,17 +848,17 @@ namespace BRALANOR.Core.DataAccessLayer
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Group> GroupReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Group> GroupReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Group>("BSCModel.FK_User_Group_Group", "Group");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Group>("BSCModel.FK_User_Group_Group", "Group");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Group>("BSCModel.FK_User_Group_Group", "Group", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Group>("BSCModel.FK_User_Group_Group", "Group", value);
                 }
             }
         }
@@ -868,17 +868,17 @@ namespace BRALANOR.Core.DataAccessLayer
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_User_Group_User", "User")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_User_Group_User", "User")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public User User
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("BSCModel.FK_User_Group_User", "User").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("BSCModel.FK_User_Group_User", "User").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("BSCModel.FK_User_Group_User", "User").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("BSCModel.FK_User_Group_User", "User").Value = value;
             }
         }
         /// <summary>
@@ -886,17 +886,17 @@ namespace BRALANOR.Core.DataAccessLayer
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("BSCModel.FK_User_Group_User", "User");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<User>("BSCModel.FK_User_Group_User", "User");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("BSCModel.FK_User_Group_User", "User", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<User>("BSCModel.FK_User_Group_User", "User", value);
                 }
             }
         }
@@ -907,10 +907,10 @@ namespace BRALANOR.Core.DataAccessLayer
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="User_Settings")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="User_Settings")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class User_Settings : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class User_Settings : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -938,7 +938,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ID_User_Settings
         {
@@ -952,7 +952,7 @@ namespace BRALANOR.Core.DataAccessLayer
                 {
                     OnID_User_SettingsChanging(value);
                     ReportPropertyChanging("ID_User_Settings");
-                    _ID_User_Settings = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID_User_Settings = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID_User_Settings");
                     OnID_User_SettingsChanged();
                 }
@@ -965,7 +965,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Language
         {
@@ -977,7 +977,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnLanguageChanging(value);
                 ReportPropertyChanging("Language");
-                _Language = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Language = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Language");
                 OnLanguageChanged();
             }
@@ -989,7 +989,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Theme
         {
@@ -1001,7 +1001,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnThemeChanging(value);
                 ReportPropertyChanging("Theme");
-                _Theme = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Theme = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Theme");
                 OnThemeChanged();
             }
@@ -1013,7 +1013,7 @@ namespace BRALANOR.Core.DataAccessLayer
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Active
         {
@@ -1025,7 +1025,7 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 OnActiveChanging(value);
                 ReportPropertyChanging("Active");
-                _Active = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Active = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Active");
                 OnActiveChanged();
             }

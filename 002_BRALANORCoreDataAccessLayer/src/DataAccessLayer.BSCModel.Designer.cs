@@ -1,43 +1,43 @@
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace BRALANOR.Core.DataAccessLayer {
     #region Contexts
-    public class BSCEntities : global::System.Data.Objects.ObjectContext {
+    public class BSCEntities : global::System.Data.Entity.Core.Objects.ObjectContext {
         #region Private Fields
-        private global::System.Data.Objects.ObjectSet<Business_Solution> _Business_Solution;
-        private global::System.Data.Objects.ObjectSet<Contact> _Contacts;
-        private global::System.Data.Objects.ObjectSet<Contact_Info> _Contact_Info;
-        private global::System.Data.Objects.ObjectSet<Critical_Success_Factor> _Critical_Success_Factor;
-        private global::System.Data.Objects.ObjectSet<Enumaration> _Enumarations;
-        private global::System.Data.Objects.ObjectSet<Enumeration_Type> _Enumeration_Type;
-        private global::System.Data.Objects.ObjectSet<Evaluation> _Evaluations;
-        private global::System.Data.Objects.ObjectSet<Evaluation_Category> _Evaluation_Category;
-        private global::System.Data.Objects.ObjectSet<Evaluation_Question> _Evaluation_Question;
-        private global::System.Data.Objects.ObjectSet<Evaluation_User> _Evaluation_User;
-        private global::System.Data.Objects.ObjectSet<Group> _Groups;
-        private global::System.Data.Objects.ObjectSet<KPI> _KPIs;
-        private global::System.Data.Objects.ObjectSet<KPI_Progress> _KPI_Progress;
-        private global::System.Data.Objects.ObjectSet<Personal_KPI> _Personal_KPI;
-        private global::System.Data.Objects.ObjectSet<Personal_KPI_KPI> _Personal_KPI_KPI;
-        private global::System.Data.Objects.ObjectSet<Perspective> _Perspectives;
-        private global::System.Data.Objects.ObjectSet<Role> _Roles;
-        private global::System.Data.Objects.ObjectSet<SBU> _SBUs;
-        private global::System.Data.Objects.ObjectSet<SBU_KPI> _SBU_KPI;
-        private global::System.Data.Objects.ObjectSet<SBU_User> _SBU_User;
-        private global::System.Data.Objects.ObjectSet<Strategic_Target> _Strategic_Target;
-        private global::System.Data.Objects.ObjectSet<Strategy_Arrow> _Strategy_Arrow;
-        private global::System.Data.Objects.ObjectSet<Strategy_Map> _Strategy_Map;
-        private global::System.Data.Objects.ObjectSet<Strategy_Node> _Strategy_Node;
-        private global::System.Data.Objects.ObjectSet<Survey_Answer> _Survey_Answer;
-        private global::System.Data.Objects.ObjectSet<Survey_Form> _Survey_Form;
-        private global::System.Data.Objects.ObjectSet<Survey_Question> _Survey_Question;
-        private global::System.Data.Objects.ObjectSet<Survey_Results> _Survey_Results;
-        private global::System.Data.Objects.ObjectSet<Task> _Tasks;
-        private global::System.Data.Objects.ObjectSet<Task_Progress> _Task_Progress;
-        private global::System.Data.Objects.ObjectSet<Training> _Trainings;
-        private global::System.Data.Objects.ObjectSet<User> _Users;
-        private global::System.Data.Objects.ObjectSet<User_Group> _User_Group;
-        private global::System.Data.Objects.ObjectSet<User_Settings> _User_Settings;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Business_Solution> _Business_Solution;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Contact> _Contacts;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Contact_Info> _Contact_Info;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Critical_Success_Factor> _Critical_Success_Factor;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Enumaration> _Enumarations;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Enumeration_Type> _Enumeration_Type;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Evaluation> _Evaluations;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Evaluation_Category> _Evaluation_Category;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Evaluation_Question> _Evaluation_Question;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Evaluation_User> _Evaluation_User;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Group> _Groups;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<KPI> _KPIs;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<KPI_Progress> _KPI_Progress;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Personal_KPI> _Personal_KPI;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Personal_KPI_KPI> _Personal_KPI_KPI;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Perspective> _Perspectives;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Role> _Roles;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<SBU> _SBUs;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<SBU_KPI> _SBU_KPI;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<SBU_User> _SBU_User;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Strategic_Target> _Strategic_Target;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Strategy_Arrow> _Strategy_Arrow;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Strategy_Map> _Strategy_Map;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Strategy_Node> _Strategy_Node;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Survey_Answer> _Survey_Answer;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Survey_Form> _Survey_Form;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Survey_Question> _Survey_Question;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Survey_Results> _Survey_Results;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Task> _Tasks;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Task_Progress> _Task_Progress;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<Training> _Trainings;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<User> _Users;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<User_Group> _User_Group;
+        private global::System.Data.Entity.Core.Objects.ObjectSet<User_Settings> _User_Settings;
         #endregion
     
         #region Constructors
@@ -61,7 +61,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// Initialize a new BSCEntities object.
         /// </summary>
-        public BSCEntities(global::System.Data.EntityClient.EntityConnection connection) : 
+        public BSCEntities(global::System.Data.Entity.Core.EntityClient.EntityConnection connection) : 
                 base(connection, "BSCEntities") {
             this.ContextOptions.LazyLoadingEnabled = true;
         }
@@ -70,7 +70,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Business_Solution> Business_Solution {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Business_Solution> Business_Solution {
             get {
                 if ((this._Business_Solution == null)) {
                     this._Business_Solution = base.CreateObjectSet<Business_Solution>("Business_Solution");
@@ -81,7 +81,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Contact> Contacts {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Contact> Contacts {
             get {
                 if ((this._Contacts == null)) {
                     this._Contacts = base.CreateObjectSet<Contact>("Contacts");
@@ -92,7 +92,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Contact_Info> Contact_Info {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Contact_Info> Contact_Info {
             get {
                 if ((this._Contact_Info == null)) {
                     this._Contact_Info = base.CreateObjectSet<Contact_Info>("Contact_Info");
@@ -103,7 +103,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Critical_Success_Factor> Critical_Success_Factor {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Critical_Success_Factor> Critical_Success_Factor {
             get {
                 if ((this._Critical_Success_Factor == null)) {
                     this._Critical_Success_Factor = base.CreateObjectSet<Critical_Success_Factor>("Critical_Success_Factor");
@@ -114,7 +114,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Enumaration> Enumarations {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Enumaration> Enumarations {
             get {
                 if ((this._Enumarations == null)) {
                     this._Enumarations = base.CreateObjectSet<Enumaration>("Enumarations");
@@ -125,7 +125,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Enumeration_Type> Enumeration_Type {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Enumeration_Type> Enumeration_Type {
             get {
                 if ((this._Enumeration_Type == null)) {
                     this._Enumeration_Type = base.CreateObjectSet<Enumeration_Type>("Enumeration_Type");
@@ -136,7 +136,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Evaluation> Evaluations {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Evaluation> Evaluations {
             get {
                 if ((this._Evaluations == null)) {
                     this._Evaluations = base.CreateObjectSet<Evaluation>("Evaluations");
@@ -147,7 +147,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Evaluation_Category> Evaluation_Category {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Evaluation_Category> Evaluation_Category {
             get {
                 if ((this._Evaluation_Category == null)) {
                     this._Evaluation_Category = base.CreateObjectSet<Evaluation_Category>("Evaluation_Category");
@@ -158,7 +158,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Evaluation_Question> Evaluation_Question {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Evaluation_Question> Evaluation_Question {
             get {
                 if ((this._Evaluation_Question == null)) {
                     this._Evaluation_Question = base.CreateObjectSet<Evaluation_Question>("Evaluation_Question");
@@ -169,7 +169,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Evaluation_User> Evaluation_User {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Evaluation_User> Evaluation_User {
             get {
                 if ((this._Evaluation_User == null)) {
                     this._Evaluation_User = base.CreateObjectSet<Evaluation_User>("Evaluation_User");
@@ -180,7 +180,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Group> Groups {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Group> Groups {
             get {
                 if ((this._Groups == null)) {
                     this._Groups = base.CreateObjectSet<Group>("Groups");
@@ -191,7 +191,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<KPI> KPIs {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<KPI> KPIs {
             get {
                 if ((this._KPIs == null)) {
                     this._KPIs = base.CreateObjectSet<KPI>("KPIs");
@@ -202,7 +202,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<KPI_Progress> KPI_Progress {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<KPI_Progress> KPI_Progress {
             get {
                 if ((this._KPI_Progress == null)) {
                     this._KPI_Progress = base.CreateObjectSet<KPI_Progress>("KPI_Progress");
@@ -213,7 +213,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Personal_KPI> Personal_KPI {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Personal_KPI> Personal_KPI {
             get {
                 if ((this._Personal_KPI == null)) {
                     this._Personal_KPI = base.CreateObjectSet<Personal_KPI>("Personal_KPI");
@@ -224,7 +224,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Personal_KPI_KPI> Personal_KPI_KPI {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Personal_KPI_KPI> Personal_KPI_KPI {
             get {
                 if ((this._Personal_KPI_KPI == null)) {
                     this._Personal_KPI_KPI = base.CreateObjectSet<Personal_KPI_KPI>("Personal_KPI_KPI");
@@ -235,7 +235,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Perspective> Perspectives {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Perspective> Perspectives {
             get {
                 if ((this._Perspectives == null)) {
                     this._Perspectives = base.CreateObjectSet<Perspective>("Perspectives");
@@ -246,7 +246,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Role> Roles {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Role> Roles {
             get {
                 if ((this._Roles == null)) {
                     this._Roles = base.CreateObjectSet<Role>("Roles");
@@ -257,7 +257,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<SBU> SBUs {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<SBU> SBUs {
             get {
                 if ((this._SBUs == null)) {
                     this._SBUs = base.CreateObjectSet<SBU>("SBUs");
@@ -268,7 +268,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<SBU_KPI> SBU_KPI {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<SBU_KPI> SBU_KPI {
             get {
                 if ((this._SBU_KPI == null)) {
                     this._SBU_KPI = base.CreateObjectSet<SBU_KPI>("SBU_KPI");
@@ -279,7 +279,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<SBU_User> SBU_User {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<SBU_User> SBU_User {
             get {
                 if ((this._SBU_User == null)) {
                     this._SBU_User = base.CreateObjectSet<SBU_User>("SBU_User");
@@ -290,7 +290,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Strategic_Target> Strategic_Target {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Strategic_Target> Strategic_Target {
             get {
                 if ((this._Strategic_Target == null)) {
                     this._Strategic_Target = base.CreateObjectSet<Strategic_Target>("Strategic_Target");
@@ -301,7 +301,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Strategy_Arrow> Strategy_Arrow {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Strategy_Arrow> Strategy_Arrow {
             get {
                 if ((this._Strategy_Arrow == null)) {
                     this._Strategy_Arrow = base.CreateObjectSet<Strategy_Arrow>("Strategy_Arrow");
@@ -312,7 +312,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Strategy_Map> Strategy_Map {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Strategy_Map> Strategy_Map {
             get {
                 if ((this._Strategy_Map == null)) {
                     this._Strategy_Map = base.CreateObjectSet<Strategy_Map>("Strategy_Map");
@@ -323,7 +323,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Strategy_Node> Strategy_Node {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Strategy_Node> Strategy_Node {
             get {
                 if ((this._Strategy_Node == null)) {
                     this._Strategy_Node = base.CreateObjectSet<Strategy_Node>("Strategy_Node");
@@ -334,7 +334,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Survey_Answer> Survey_Answer {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Survey_Answer> Survey_Answer {
             get {
                 if ((this._Survey_Answer == null)) {
                     this._Survey_Answer = base.CreateObjectSet<Survey_Answer>("Survey_Answer");
@@ -345,7 +345,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Survey_Form> Survey_Form {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Survey_Form> Survey_Form {
             get {
                 if ((this._Survey_Form == null)) {
                     this._Survey_Form = base.CreateObjectSet<Survey_Form>("Survey_Form");
@@ -356,7 +356,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Survey_Question> Survey_Question {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Survey_Question> Survey_Question {
             get {
                 if ((this._Survey_Question == null)) {
                     this._Survey_Question = base.CreateObjectSet<Survey_Question>("Survey_Question");
@@ -367,7 +367,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Survey_Results> Survey_Results {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Survey_Results> Survey_Results {
             get {
                 if ((this._Survey_Results == null)) {
                     this._Survey_Results = base.CreateObjectSet<Survey_Results>("Survey_Results");
@@ -378,7 +378,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Task> Tasks {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Task> Tasks {
             get {
                 if ((this._Tasks == null)) {
                     this._Tasks = base.CreateObjectSet<Task>("Tasks");
@@ -389,7 +389,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Task_Progress> Task_Progress {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Task_Progress> Task_Progress {
             get {
                 if ((this._Task_Progress == null)) {
                     this._Task_Progress = base.CreateObjectSet<Task_Progress>("Task_Progress");
@@ -400,7 +400,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<Training> Trainings {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<Training> Trainings {
             get {
                 if ((this._Trainings == null)) {
                     this._Trainings = base.CreateObjectSet<Training>("Trainings");
@@ -411,7 +411,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<User> Users {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<User> Users {
             get {
                 if ((this._Users == null)) {
                     this._Users = base.CreateObjectSet<User>("Users");
@@ -422,7 +422,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<User_Group> User_Group {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<User_Group> User_Group {
             get {
                 if ((this._User_Group == null)) {
                     this._User_Group = base.CreateObjectSet<User_Group>("User_Group");
@@ -433,7 +433,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        public global::System.Data.Objects.ObjectSet<User_Settings> User_Settings {
+        public global::System.Data.Entity.Core.Objects.ObjectSet<User_Settings> User_Settings {
             get {
                 if ((this._User_Settings == null)) {
                     this._User_Settings = base.CreateObjectSet<User_Settings>("User_Settings");
@@ -657,8 +657,8 @@ namespace BRALANOR.Core.DataAccessLayer {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Business_Solution")]
-    public partial class Business_Solution : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Business_Solution")]
+    public partial class Business_Solution : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         /// <summary>
         /// Create a new Business_Solution object.
@@ -679,7 +679,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int ID {
             get {
                 return _ID;
@@ -702,7 +702,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Solution {
             get {
                 return _Solution;
@@ -725,7 +725,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int Strategic_Target_FK {
             get {
                 return _Strategic_Target_FK;
@@ -750,13 +750,13 @@ namespace BRALANOR.Core.DataAccessLayer {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Business_Solution_Strategic_Target", "Strategic_Target")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Business_Solution_Strategic_Target", "Strategic_Target")]
         public Strategic_Target Strategic_Target {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Strategic_Target>("BSCModel.FK_Business_Solution_Strategic_Target", "Strategic_Target").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Strategic_Target>("BSCModel.FK_Business_Solution_Strategic_Target", "Strategic_Target").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Strategic_Target>("BSCModel.FK_Business_Solution_Strategic_Target", "Strategic_Target").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Strategic_Target>("BSCModel.FK_Business_Solution_Strategic_Target", "Strategic_Target").Value = value;
             }
         }
         /// <summary>
@@ -764,13 +764,13 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Strategic_Target> Strategic_TargetReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Strategic_Target> Strategic_TargetReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Strategic_Target>("BSCModel.FK_Business_Solution_Strategic_Target", "Strategic_Target");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Strategic_Target>("BSCModel.FK_Business_Solution_Strategic_Target", "Strategic_Target");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Strategic_Target>("BSCModel.FK_Business_Solution_Strategic_Target", "Strategic_Target", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Strategic_Target>("BSCModel.FK_Business_Solution_Strategic_Target", "Strategic_Target", value);
                 }
             }
         }
@@ -780,14 +780,14 @@ namespace BRALANOR.Core.DataAccessLayer {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_KPI_Business_Solution", "KPI")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<KPI> KPIs {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_KPI_Business_Solution", "KPI")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<KPI> KPIs {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<KPI>("BSCModel.FK_KPI_Business_Solution", "KPI");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<KPI>("BSCModel.FK_KPI_Business_Solution", "KPI");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<KPI>("BSCModel.FK_KPI_Business_Solution", "KPI", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<KPI>("BSCModel.FK_KPI_Business_Solution", "KPI", value);
                 }
             }
         }
@@ -799,8 +799,8 @@ namespace BRALANOR.Core.DataAccessLayer {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Contact")]
-    public partial class Contact : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Contact")]
+    public partial class Contact : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         /// <summary>
         /// Create a new Contact object.
@@ -817,7 +817,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int Contact_ID {
             get {
                 return _Contact_ID;
@@ -840,7 +840,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Firstname {
             get {
                 return _Firstname;
@@ -861,7 +861,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Middlename {
             get {
                 return _Middlename;
@@ -882,7 +882,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Lastname {
             get {
                 return _Lastname;
@@ -903,7 +903,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Salutation {
             get {
                 return _Salutation;
@@ -924,7 +924,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Suffix {
             get {
                 return _Suffix;
@@ -945,7 +945,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Phone {
             get {
                 return _Phone;
@@ -966,7 +966,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Email {
             get {
                 return _Email;
@@ -987,7 +987,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Job_Title {
             get {
                 return _Job_Title;
@@ -1012,14 +1012,14 @@ namespace BRALANOR.Core.DataAccessLayer {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Contact_Info_Contact", "Contact_Info")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Contact_Info> Contact_Info {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Contact_Info_Contact", "Contact_Info")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Contact_Info> Contact_Info {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Contact_Info>("BSCModel.FK_Contact_Info_Contact", "Contact_Info");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Contact_Info>("BSCModel.FK_Contact_Info_Contact", "Contact_Info");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Contact_Info>("BSCModel.FK_Contact_Info_Contact", "Contact_Info", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Contact_Info>("BSCModel.FK_Contact_Info_Contact", "Contact_Info", value);
                 }
             }
         }
@@ -1031,8 +1031,8 @@ namespace BRALANOR.Core.DataAccessLayer {
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Contact_Info")]
-    public partial class Contact_Info : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Contact_Info")]
+    public partial class Contact_Info : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
         /// <summary>
         /// Create a new Contact_Info object.
@@ -1055,7 +1055,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int Contact_Info_ID {
             get {
                 return _Contact_Info_ID;
@@ -1078,7 +1078,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int Contact_FK {
             get {
                 return _Contact_FK;
@@ -1099,7 +1099,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int Type_FK {
             get {
                 return _Type_FK;
@@ -1120,7 +1120,7 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.String Value {
             get {
                 return _Value;
@@ -1145,13 +1145,13 @@ namespace BRALANOR.Core.DataAccessLayer {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Contact_Info_Contact", "Contact")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("BSCModel", "FK_Contact_Info_Contact", "Contact")]
         public Contact Contact {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Contact>("BSCModel.FK_Contact_Info_Contact", "Contact").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Contact>("BSCModel.FK_Contact_Info_Contact", "Contact").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Contact>("BSCModel.FK_Contact_Info_Contact", "Contact").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Contact>("BSCModel.FK_Contact_Info_Contact", "Contact").Value = value;
             }
         }
         /// <summary>
@@ -1159,13 +1159,13 @@ namespace BRALANOR.Core.DataAccessLayer {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Contact> ContactReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Contact> ContactReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Contact>("BSCModel.FK_Contact_Info_Contact", "Contact");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Contact>("BSCModel.FK_Contact_Info_Contact", "Contact");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Contact>("BSCModel.FK_Contact_Info_Contact", "Contact", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Contact>("BSCModel.FK_Contact_Info_Contact", "Contact", value);
                 }
             }
         }

@@ -1,0 +1,116 @@
+namespace BRALANOR.Web.EntityFramework
+{
+    #region Entities
+
+    #region Task
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Task")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class Task : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 Task_ID
+        {
+            get
+            {
+                return _Task_ID;
+            }
+            set
+            {
+                if (_Task_ID != value)
+                {
+                    Task_IDChanging(value);
+                    ReportPropertyChanging("Task_ID");
+                    _Task_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("Task_ID");
+                    Task_IDChanged();
+                }
+            }
+        }
+        private global::System.Int32 _Task_ID;
+        partial void Task_IDChanging(global::System.Int32 value);
+        partial void Task_IDChanged();
+
+        #endregion
+    }
+    
+    #endregion
+    
+    #region Training
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="BSCModel", Name="Training")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class Training : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 Training_ID
+        {
+            get
+            {
+                return _Training_ID;
+            }
+            set
+            {
+                if (_Training_ID != value)
+                {
+                    Training_IDChanging(value);
+                    ReportPropertyChanging("Training_ID");
+                    _Training_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("Training_ID");
+                    Training_IDChanged();
+                }
+            }
+        }
+        private global::System.Int32 _Training_ID;
+        partial void Training_IDChanging(global::System.Int32 value);
+        partial void Training_IDChanged();
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 User_FK
+        {
+            get
+            {
+                return _User_FK;
+            }
+            set
+            {
+                User_FKChanging(value);
+                ReportPropertyChanging("User_FK");
+                _User_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("User_FK");
+                User_FKChanged();
+            }
+        }
+        private global::System.Int32 _User_FK;
+        partial void User_FKChanging(global::System.Int32 value);
+        partial void User_FKChanged();
+
+        #endregion
+    }
+    
+    #endregion
+
+    #endregion
+}
