@@ -10,8 +10,6 @@ using StrategyMap.UserControls;
 using StrategyMap.ArrowHelperLib;
 using Microsoft.Expression.Controls;
 using System.Windows.Browser;
-using StrategyMap.Web;
-using SilverlightToolkit1;
 using System.ComponentModel;
 
 namespace StrategyMap

@@ -9,6 +9,7 @@ using System.Windows.Controls;
 using System.Windows.Shapes;
 using StrategyMap.UserControls;
 using StrategyMap.BusinessLayer;
+using StrategyMap.ArrowHelperLib;
 using Microsoft.Expression.Controls;
 using Microsoft.Expression.Media;
 using System.Collections.Generic;
@@ -210,6 +211,7 @@ namespace StrategyMap
                 {
                     sn.CoordX = Convert.ToInt32(GetLeftCoord(n1));
                     sn.CoordY = Convert.ToInt32(GetTopCoord(n1));
+                    sn.Positioned = true;
                     sn.Bend = n1.Radius;
                     // A fill that is not a SolidColorBrush is stored as Transparent, which is also
                     // the fill given to unpositioned nodes.
@@ -627,6 +629,7 @@ namespace StrategyMap
 
                 MouseDragElementBehavior mouseDragElementBehavior = new MouseDragElementBehavior();
                 mouseDragElementBehavior.ConstrainToParentBounds = true;
+                Interaction.GetBehaviors(n).Add(mouseDragElementBehavior);
                 n.StartDrawingArrowEvent += new MouseButtonEventHandler(Node_StartDrawingArrowEvent);
                 n.MouseLeftButtonDown += new MouseButtonEventHandler(n_EventShowNodeDetails);
                 LoadNodeDataContext(n, sn);

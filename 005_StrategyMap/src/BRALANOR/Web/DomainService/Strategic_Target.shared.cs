@@ -13,7 +13,6 @@ namespace BRALANOR.Web.DomainService
     /// 'Strategic_Target' entity class.<para />
     /// The 'Strategic_Target' table.
     /// </summary>
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/BRALANOR.Web.DomainService")]
     public sealed partial class Strategic_Target : Entity
     {
 
