@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" Class="BRALANOR.Web.Png2Pdf" %>
