@@ -168,7 +168,8 @@ CREATE TABLE "Strategic_Target" (
     "Start_Value" int,
     "Start_Description" nvarchar,
     "Target_Value" int,
-    "Target_Description" nvarchar
+    "Target_Description" nvarchar,
+    "Perspective_FK" int
 );
 
 CREATE TABLE "Strategy_Arrow" (

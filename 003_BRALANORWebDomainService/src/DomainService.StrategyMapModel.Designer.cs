@@ -93,7 +93,7 @@ namespace BRALANOR.Web.DomainService {
     [EdmEntityTypeAttribute(NamespaceName="StrategyMapModel", Name="Strategic_Target")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class Strategic_Target : EntityObject {
+    public partial class Strategic_Target : EntityObject {
         #region Primitive Properties
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
@@ -195,6 +195,20 @@ namespace BRALANOR.Web.DomainService {
             }
         }
         private string _Target_Description;
+    
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public Nullable<int> Perspective_FK {
+            get {
+                return _Perspective_FK;
+            }
+            set {
+                ReportPropertyChanging("Perspective_FK");
+                _Perspective_FK = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("Perspective_FK");
+            }
+        }
+        private Nullable<int> _Perspective_FK;
 
         #endregion
         #region Navigation Properties
@@ -232,7 +246,7 @@ namespace BRALANOR.Web.DomainService {
     [EdmEntityTypeAttribute(NamespaceName="StrategyMapModel", Name="Strategy_Arrow")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class Strategy_Arrow : EntityObject {
+    public partial class Strategy_Arrow : EntityObject {
         #region Primitive Properties
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
@@ -410,7 +424,7 @@ namespace BRALANOR.Web.DomainService {
     [EdmEntityTypeAttribute(NamespaceName="StrategyMapModel", Name="Strategy_Map")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class Strategy_Map : EntityObject {
+    public partial class Strategy_Map : EntityObject {
         #region Primitive Properties
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
@@ -507,7 +521,7 @@ namespace BRALANOR.Web.DomainService {
     [EdmEntityTypeAttribute(NamespaceName="StrategyMapModel", Name="Strategy_Node")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
-    public class Strategy_Node : EntityObject {
+    public partial class Strategy_Node : EntityObject {
         #region Primitive Properties
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
