@@ -28,17 +28,17 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 if (_Task_ID != value)
                 {
-                    Task_IDChanging(value);
+                    OnTask_IDChanging(value);
                     ReportPropertyChanging("Task_ID");
                     _Task_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Task_ID");
-                    Task_IDChanged();
+                    OnTask_IDChanged();
                 }
             }
         }
         private global::System.Int32 _Task_ID;
-        partial void Task_IDChanging(global::System.Int32 value);
-        partial void Task_IDChanged();
+        partial void OnTask_IDChanging(global::System.Int32 value);
+        partial void OnTask_IDChanged();
 
         #endregion
     }
@@ -71,17 +71,17 @@ namespace BRALANOR.Core.DataAccessLayer
             {
                 if (_Training_ID != value)
                 {
-                    Training_IDChanging(value);
+                    OnTraining_IDChanging(value);
                     ReportPropertyChanging("Training_ID");
                     _Training_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Training_ID");
-                    Training_IDChanged();
+                    OnTraining_IDChanged();
                 }
             }
         }
         private global::System.Int32 _Training_ID;
-        partial void Training_IDChanging(global::System.Int32 value);
-        partial void Training_IDChanged();
+        partial void OnTraining_IDChanging(global::System.Int32 value);
+        partial void OnTraining_IDChanged();
     
         /// <summary>
         /// No Metadata Documentation available.
@@ -96,16 +96,16 @@ namespace BRALANOR.Core.DataAccessLayer
             }
             set
             {
-                User_FKChanging(value);
+                OnUser_FKChanging(value);
                 ReportPropertyChanging("User_FK");
                 _User_FK = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("User_FK");
-                User_FKChanged();
+                OnUser_FKChanged();
             }
         }
         private global::System.Int32 _User_FK;
-        partial void User_FKChanging(global::System.Int32 value);
-        partial void User_FKChanged();
+        partial void OnUser_FKChanging(global::System.Int32 value);
+        partial void OnUser_FKChanged();
 
         #endregion
     }
