@@ -73,11 +73,11 @@ namespace StrategyMap
             ID.Text = selectedNode.Name;
             Type.Text = "node";
             // DataContext holds "name|description"; a value with no '|' gives an empty
-            // description. A description containing '|' is cut at the second separator.
+            // description. The description is everything after the first separator.
             string[] values = selectedNode.DataContext.ToString().Split('|');
             CurrentName.Text = values[0];
             if (values.Length > 1) {
-                CurrentDescription.Text = values[1];
+                CurrentDescription.Text = string.Join("|", values, 1, values.Length - 1);
             }
             else
             {
@@ -177,7 +177,7 @@ namespace StrategyMap
                 CurrentName.Text = values[0];
                 if (values.Length > 1)
                 {
-                    CurrentDescription.Text = values[1];
+                    CurrentDescription.Text = string.Join("|", values, 1, values.Length - 1);
                 }
                 else
                 {
@@ -261,6 +261,9 @@ namespace StrategyMap
             {
                 // Only arrows can be deleted; with a node selected the button does nothing.
                 Map1.DeleteSelectedArrow(selectedArrow);
+                // The removed arrow is no longer selected, and the details panel is cleared.
+                selectedArrow = null;
+                SetArrowDetails();
             }
            
         }

@@ -239,7 +239,7 @@ namespace StrategyMap
                 }
                 words = l1.DataContext.ToString().Split('|');
                 sa.Name = words[0];
-                sa.Description= words[1];
+                sa.Description= string.Join("|", words, 1, words.Length - 1);
                 sa.Bend = l1.BendAmount;
                 sa.Color = (l1.Stroke as SolidColorBrush).Color.ToString();
             }
@@ -249,10 +249,11 @@ namespace StrategyMap
             }
             // New arrows are added only after the existing rows are updated and pruned, so their
             // empty IDs never take part in the name lookup above.
+            Dictionary<LineArrow, Strategy_Arrow> addedArrows = new Dictionary<LineArrow, Strategy_Arrow>();
             foreach (LineArrow line in newLineArrows)
             {
                 words = line.Name.Split('-');
-                strategyContext.Strategy_Arrows.Add(new Strategy_Arrow
+                strategyContext.Strategy_Arrows.Add(addedArrows[line] = new Strategy_Arrow
                    {
                        Name=line.Name,
                        Description=line.DataContext.ToString(),
@@ -264,7 +265,20 @@ namespace StrategyMap
             }
             try
             {
-                this.strategyContext.SubmitChanges();
+                // Once the server has given the new rows their IDs, each new line is named and
+                // filled as a loaded one and moves to lineArrows, so the next save updates it.
+                this.strategyContext.SubmitChanges(op =>
+                {
+                    if (op.HasError) return;
+                    foreach (var added in addedArrows)
+                    {
+                        if (newLineArrows.Remove(added.Key))
+                        {
+                            SetLineArrowDataContext(added.Key, added.Value);
+                            lineArrows.Add(added.Key);
+                        }
+                    }
+                }, null);
             }
             catch
             {
@@ -339,6 +353,7 @@ namespace StrategyMap
             // or cancelling.
             NodeDrawingArrowFrom.AttachDragBehavior();
             this.LayoutRoot.MouseLeftButtonUp -= LayoutRoot_MouseLeftButtonUp;
+            this.LayoutRoot.MouseMove -= LayoutRoot_MouseMove;
             CreatePermanentArrow(NodeDrawingArrowFrom, UCTarget);
         }
 
@@ -357,6 +372,7 @@ namespace StrategyMap
                 node1.MouseLeftButtonUp -= Node_MouseLeftButtonUp;
             }
             LayoutRoot.MouseLeftButtonUp -= LayoutRoot_MouseLeftButtonUp;
+            LayoutRoot.MouseMove -= LayoutRoot_MouseMove;
         }
 
         private void LayoutRoot_MouseMove(object sender, MouseEventArgs e)
@@ -382,6 +398,8 @@ namespace StrategyMap
                     la.Width = dWidth;
                     la.Height = dHeight;
                     la.StartCorner = CornerType.TopLeft;
+                    Canvas.SetLeft(la, pFrom.X);
+                    Canvas.SetTop(la, pFrom.Y);
                 }
                 else
                 {
@@ -392,6 +410,7 @@ namespace StrategyMap
                     la.Width = dWidth;
                     la.Height = -dHeight;
                     la.StartCorner = CornerType.BottomLeft;
+                    Canvas.SetLeft(la, pFrom.X);
                     // Width and Height cannot be negative, so when the pointer goes up or left the
                     // line's top or left edge is moved to the pointer, and StartCorner makes the
                     // line start at pFrom. Dragging 50 up from Y=300 gives a height of 45 with the
@@ -412,6 +431,7 @@ namespace StrategyMap
                     la.Height = dHeight;
                     la.StartCorner = CornerType.TopRight;
                     Canvas.SetLeft(la, pFrom.X + dWidth);
+                    Canvas.SetTop(la, pFrom.Y);
                 }
                 else
                 {
@@ -552,12 +572,19 @@ namespace StrategyMap
         {
             HttpWebRequest r = (HttpWebRequest)asynchronousResult.AsyncState;
 
-            WebResponse response = r.EndGetResponse(asynchronousResult);
+            // A failed conversion posts no data, so the file is still closed on the UI thread.
+            byte[] data = null;
+            try
+            {
+                WebResponse response = r.EndGetResponse(asynchronousResult);
 
-            Stream strReader = response.GetResponseStream();
-            // The whole response is read in one call, sized by the stream's Length.
-            byte[] data = new byte[strReader.Length];
-            strReader.Read(data, 0, data.Length);
+                Stream strReader = response.GetResponseStream();
+                // The whole response is read in one call, sized by the stream's Length.
+                data = new byte[strReader.Length];
+                strReader.Read(data, 0, data.Length);
+                response.Close();
+            }
+            catch (WebException) { }
 
             printSyncContext.Post(PrintMergeThreads, new PrintToPDF.HttpWebRequestData(r, data));
         }
@@ -565,11 +592,19 @@ namespace StrategyMap
         private void PrintMergeThreads(object state)
         {
             PrintToPDF.HttpWebRequestData requestData = (PrintToPDF.HttpWebRequestData)state;
-            printStream.Write(requestData.Data, 0, requestData.Data.Length);
+            if (requestData.Data != null)
+            {
+                printStream.Write(requestData.Data, 0, requestData.Data.Length);
+            }
             printStream.Close();
             // The fields are cleared so a later export starts from a fresh stream and context.
             printStream = null;
             printSyncContext = null;
+            if (requestData.Data == null)
+            {
+                MessageBox.Show("Your PDF could not be created.", "Export Failed", MessageBoxButton.OK);
+                return;
+            }
             MessageBox.Show("Your PDF has been created.", "Export Complete", MessageBoxButton.OK);
         }
         #endregion

@@ -59,6 +59,7 @@ namespace BRALANOR.Web.DomainService {
                 // With NaN, this test is true even when the field already holds NaN, so assigning
                 // NaN raises the change every time.
                 if ((this._bend != value)) {
+                    this.OnBendChanging(value);
                     // The entity is told before the write, so it can record its state before the
                     // field is overwritten.
                     this.RaiseDataMemberChanging("Bend");
