@@ -37,10 +37,10 @@ namespace StrategyMap
         private void Map1_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             // if you clicked outside an arrow or a node: deselect the currently selected node and arrow
-            string name = ((FrameworkElement)(e.OriginalSource)).Name; 
+            string name = ((FrameworkElement)e.OriginalSource).Name; 
             // Only clicks whose original source is one of these named map elements count as a
             // click on empty map; anything else leaves the selection alone.
-            if ((name == ("F")) || (name == ("C")) || (name == ("I")) || (name == ("L")))
+            if (name == "F" || name == "C" || name == "I" || name == "L")
             {
                 CancelCurrentArrowSelected();
                 CancelCurrentNodeSelected();
@@ -85,7 +85,7 @@ namespace StrategyMap
             }
             // The handler is detached while the range and value change, otherwise re-ranging the
             // slider would write a clamped value back into the node or the previous selection.
-            this.sliderBend.ValueChanged -= new System.Windows.RoutedPropertyChangedEventHandler<double>(this.sliderBend_ValueChanged);
+            this.sliderBend.ValueChanged -= new RoutedPropertyChangedEventHandler<double>(this.sliderBend_ValueChanged);
             // For nodes the slider means corner radius, 0 to 50; for arrows it means bend, -1 to
             // 1.
             this.sliderBend.Minimum =0;
@@ -102,7 +102,7 @@ namespace StrategyMap
             {
                 // Assumes the fill is a SolidColorBrush; any other brush type throws an
                 // InvalidCastException here.
-                CP.Color = ((System.Windows.Media.SolidColorBrush)selectedNode.Main.Fill).Color;
+                CP.Color = ((SolidColorBrush)selectedNode.Main.Fill).Color;
             }
 
             if (selectedNode.StrategyName.Foreground == null)
@@ -111,7 +111,7 @@ namespace StrategyMap
             }
             else
             {
-                CPText.Color = ((System.Windows.Media.SolidColorBrush)selectedNode.StrategyName.Foreground).Color;
+                CPText.Color = ((SolidColorBrush)selectedNode.StrategyName.Foreground).Color;
             }
             CPText.Visibility = Visibility.Visible;  
         }
@@ -150,7 +150,7 @@ namespace StrategyMap
             {
                 CancelCurrentArrowSelected();
                 selectedArrow = (LineArrow)sender;
-                Test.Text = "arrow clicked "+((LineArrow)(sender)).DataContext.ToString();
+                Test.Text = "arrow clicked "+((LineArrow)sender).DataContext.ToString();
                 SetArrowDetails();
             }
         }
@@ -184,13 +184,13 @@ namespace StrategyMap
                     CurrentDescription.Text = "";
                 }
                 
-                this.sliderBend.ValueChanged -= new System.Windows.RoutedPropertyChangedEventHandler<double>(this.sliderBend_ValueChanged);
+                this.sliderBend.ValueChanged -= new RoutedPropertyChangedEventHandler<double>(this.sliderBend_ValueChanged);
                 this.sliderBend.Minimum = -1;
                 this.sliderBend.Maximum = 1;
                 this.sliderBend.Value = selectedArrow.BendAmount;
                 this.sliderBend.ValueChanged +=new RoutedPropertyChangedEventHandler<double>(this.sliderBend_ValueChanged);
 
-                this.CP.Color = ((System.Windows.Media.SolidColorBrush)(selectedArrow.Stroke)).Color;
+                this.CP.Color = ((SolidColorBrush)selectedArrow.Stroke).Color;
                 
             }
             else

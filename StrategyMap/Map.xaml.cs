@@ -48,7 +48,7 @@ namespace StrategyMap
         const int fromMouse = 5;
         #region Properties
         private readonly StrategyMapDomainContext strategyContext = new StrategyMapDomainContext();
-        private List<StrategyMap.UserControls.Node1> nodes1 = new List<StrategyMap.UserControls.Node1>();
+        private List<Node1> nodes1 = new List<Node1>();
         private List<LineArrow> lineArrows = new List<LineArrow>();
         private List<LineArrow> newLineArrows = new List<LineArrow>();
         #endregion
@@ -103,9 +103,7 @@ namespace StrategyMap
                 {
                     color = ColorTranslator.TranslateFromHex(sa.Color);
                 }
-                SolidColorBrush ucBorderBrush = new SolidColorBrush(color);
-                double dBend = (double)sa.Bend;
-                LineArrow line = Connections.Add(fromNode, toNode, ucBorderBrush: ucBorderBrush, dbBend: dBend);
+                LineArrow line = Connections.Add(fromNode, toNode, ucBorderBrush: new SolidColorBrush(color), dbBend: sa.Bend);
 
                 if (line != null)
                 {
@@ -119,7 +117,7 @@ namespace StrategyMap
             // The handler is unhooked once it has run, so it runs only once per arrow load.
             loadOpArrows.Completed -= LoadOpArrows_Completed;
         }
-        private void CreatePermanentArrow(StrategyMap.UserControls.Node1 NodeDrawingArrowFrom, StrategyMap.UserControls.Node1 nodeTarget)
+        private void CreatePermanentArrow(Node1 NodeDrawingArrowFrom, Node1 nodeTarget)
         {
             ConnectBehavior connectBehavior = new ConnectBehavior() { ConnectTo = nodeTarget.Name };
             Interaction.GetBehaviors(NodeDrawingArrowFrom).Add(connectBehavior);
@@ -231,7 +229,7 @@ namespace StrategyMap
             string[] words;
             foreach (Strategy_Arrow sa in strategyContext.Strategy_Arrows)
             {
-                var l1 = lineArrows.FirstOrDefault(l => ((l.Name == ("arrow" + sa.Strategy_Arrow_ID.ToString()))));
+                var l1 = lineArrows.FirstOrDefault(l => l.Name == "arrow" + sa.Strategy_Arrow_ID.ToString());
                 if (l1 == null)
                 {
                     arrows.Add(sa);
@@ -293,7 +291,7 @@ namespace StrategyMap
             // had one and adds nothing if it was new.
             lineArrows.Remove(la);
             newLineArrows.Remove(la);
-            (((Canvas)(la.Parent)).Children).Remove(la);
+            ((Canvas)la.Parent).Children.Remove(la);
         }
         #endregion
         #endregion
@@ -302,13 +300,13 @@ namespace StrategyMap
         private void Node_StartDrawingArrowEvent(object sender, MouseButtonEventArgs e)
         {
             CreateTemporaryArrow(e);
-            NodeDrawingArrowFrom = ((StrategyMap.UserControls.Node1)sender);
+            NodeDrawingArrowFrom = (Node1)sender;
             NodeTargetSelection();
         }
 
         Point pFrom;
         LineArrow la;
-        StrategyMap.UserControls.Node1 NodeDrawingArrowFrom;
+        Node1 NodeDrawingArrowFrom;
 
         private void NodeTargetSelection()
         {
@@ -318,13 +316,13 @@ namespace StrategyMap
         }
         private void Node_MouseEnter(object sender, MouseEventArgs e)
         {
-            StrategyMap.UserControls.Node1 UC = (StrategyMap.UserControls.Node1)sender;
+            Node1 UC = (Node1)sender;
             UC.Main.Stroke = new SolidColorBrush(Colors.Red);
             UC.NodeTargetEntered = true;
         }
         private void Node_MouseLeave(object sender, MouseEventArgs e)
         {
-            StrategyMap.UserControls.Node1 UC = (StrategyMap.UserControls.Node1)sender;
+            Node1 UC = (Node1)sender;
             UC.Main.Stroke = new SolidColorBrush(Colors.Black);
             UC.NodeLayoutRoot.Background = new SolidColorBrush(Colors.Transparent);
             UC.NodeTargetEntered = false;
@@ -332,7 +330,7 @@ namespace StrategyMap
 
         private void Node_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
-            StrategyMap.UserControls.Node1 UCTarget = (StrategyMap.UserControls.Node1)sender;
+            Node1 UCTarget = (Node1)sender;
             // NodeTargetEntered is set only on nodes that were given target handlers, so the
             // temporary arrow is removed only for a real target.
             if (UCTarget.NodeTargetEntered)
@@ -341,7 +339,7 @@ namespace StrategyMap
             }
             // The target handlers are removed from every node so that hovering after the drawing
             // ends no longer highlights nodes.
-            foreach (StrategyMap.UserControls.Node1 node1 in nodes1)
+            foreach (Node1 node1 in nodes1)
             {
                 node1.MouseEnter -= Node_MouseEnter;
                 node1.MouseLeave -= Node_MouseLeave;
@@ -365,7 +363,7 @@ namespace StrategyMap
         {
             LayoutRoot.Children.Remove(la);
             NodeDrawingArrowFrom.AttachDragBehavior();
-            foreach (StrategyMap.UserControls.Node1 node1 in nodes1)
+            foreach (Node1 node1 in nodes1)
             {
                 node1.MouseEnter -= Node_MouseEnter;
                 node1.MouseLeave -= Node_MouseLeave;
@@ -377,8 +375,7 @@ namespace StrategyMap
 
         private void LayoutRoot_MouseMove(object sender, MouseEventArgs e)
         {
-            Point NewPoint = new Point();
-            NewPoint = e.GetPosition(null);
+            Point NewPoint = e.GetPosition(null);
 
             double dWidth = NewPoint.X - pFrom.X;
             double dHeight = NewPoint.Y - pFrom.Y;
@@ -456,7 +453,7 @@ namespace StrategyMap
             // LayoutRoot, so saved node coordinates are map-relative.
             if (value.GetType() == typeof(Canvas))
             {
-                transform = (value as Canvas).TransformToVisual((Application.Current.RootVisual));
+                transform = (value as Canvas).TransformToVisual(Application.Current.RootVisual);
                 return transform.Transform(new Point(0, 0)).X;
             }
             else
@@ -470,7 +467,7 @@ namespace StrategyMap
             GeneralTransform transform;
             if (value.GetType() == typeof(Canvas))
             {
-                transform = (value as Canvas).TransformToVisual((Application.Current.RootVisual));
+                transform = (value as Canvas).TransformToVisual(Application.Current.RootVisual);
                 return transform.Transform(new Point(0, 0)).Y;
             }
             else
@@ -611,17 +608,17 @@ namespace StrategyMap
         #region some private functions
         private void AddNodesIntoStrategyMap()
         {
-            List<StrategyMap.UserControls.Node1> newFinanceNodes = new List<StrategyMap.UserControls.Node1>();
-            List<StrategyMap.UserControls.Node1> newCustomerNodes = new List<StrategyMap.UserControls.Node1>();
-            List<StrategyMap.UserControls.Node1> newInternalNodes = new List<StrategyMap.UserControls.Node1>();
-            List<StrategyMap.UserControls.Node1> newLearnNodes = new List<StrategyMap.UserControls.Node1>();
+            List<Node1> newFinanceNodes = new List<Node1>();
+            List<Node1> newCustomerNodes = new List<Node1>();
+            List<Node1> newInternalNodes = new List<Node1>();
+            List<Node1> newLearnNodes = new List<Node1>();
 
             // Positioned nodes keep their saved coordinates, bend and colour. Unpositioned nodes
             // are grouped by Perspective_FK 1-4 and laid out by SetPositionForNodes. An
             // unpositioned node with any other perspective gets no Canvas position.
             foreach (Strategy_Node sn in loadOpNodes.Entities)
             {
-                StrategyMap.UserControls.Node1 n = new StrategyMap.UserControls.Node1();
+                Node1 n = new Node1();
                 n.StrategyName.Text = sn.Strategy_Node_ID.ToString();
                 // The node's Name is its numeric ID as text. Arrow loading, saving and target
                 // exclusion all find nodes by this name.
@@ -673,10 +670,10 @@ namespace StrategyMap
             }
             SetPositionForNodes(newFinanceNodes, newCustomerNodes, newInternalNodes, newLearnNodes);
         }
-        private void SetPositionForNodes(List<StrategyMap.UserControls.Node1> newFinanceNodes, 
-            List<StrategyMap.UserControls.Node1> newCustomerNodes, 
-            List<StrategyMap.UserControls.Node1> newInternalNodes, 
-            List<StrategyMap.UserControls.Node1> newLearnNodes)
+        private void SetPositionForNodes(List<Node1> newFinanceNodes, 
+            List<Node1> newCustomerNodes, 
+            List<Node1> newInternalNodes, 
+            List<Node1> newLearnNodes)
         {
             int iNodesCount = newFinanceNodes.Count;
             for (int i = 0; i < iNodesCount; i++)
@@ -689,23 +686,23 @@ namespace StrategyMap
             iNodesCount = newCustomerNodes.Count;
             for (int i = 0; i < iNodesCount; i++)
             {
-                Canvas.SetTop(newCustomerNodes[i], i % 3 * (60) + 200);
+                Canvas.SetTop(newCustomerNodes[i], i % 3 * 60 + 200);
                 Canvas.SetLeft(newCustomerNodes[i], i / 3 * 140);
             }
             iNodesCount = newInternalNodes.Count;
             for (int i = 0; i < iNodesCount; i++)
             {
-                Canvas.SetTop(newInternalNodes[i], i % 3 * (60) + 400);
+                Canvas.SetTop(newInternalNodes[i], i % 3 * 60 + 400);
                 Canvas.SetLeft(newInternalNodes[i], i / 3 * 140);
             }
             iNodesCount = newLearnNodes.Count;
             for (int i = 0; i < iNodesCount; i++)
             {
-                Canvas.SetTop(newLearnNodes[i], i % 3 * (60) + 600);
+                Canvas.SetTop(newLearnNodes[i], i % 3 * 60 + 600);
                 Canvas.SetLeft(newLearnNodes[i], i / 3 * 140);
             }
         }
-        private void LoadNodeDataContext(StrategyMap.UserControls.Node1 n, Strategy_Node sn)
+        private void LoadNodeDataContext(Node1 n, Strategy_Node sn)
         {
             n.DataContext = sn.Strategic_Target.Name + "|" + sn.Strategic_Target.Description;
             n.StrategyName.Text = sn.Strategic_Target.Name;
@@ -745,12 +742,12 @@ namespace StrategyMap
             // strategyContext are checked, not ones drawn since the last save.
             foreach (var sa in strategyContext.Strategy_Arrows)
             {
-                if (sa.Strategy_Node_From_FK.ToString() == ((UserControl)NodeDrawingArrowFrom).Name)
+                if (sa.Strategy_Node_From_FK.ToString() == NodeDrawingArrowFrom.Name)
                 {
                     excludedChildren.Add(sa.Strategy_Node_To_FK);
                 }
             }
-            foreach (StrategyMap.UserControls.Node1 n1 in nodes1)
+            foreach (Node1 n1 in nodes1)
             {
                 {
                     bool exclude = false;
@@ -762,7 +759,7 @@ namespace StrategyMap
                             break;
                         }
                     }
-                    if (!exclude && n1.Name != ((UserControl)NodeDrawingArrowFrom).Name)
+                    if (!exclude && n1.Name != NodeDrawingArrowFrom.Name)
                     {
                         n1.MouseEnter += new MouseEventHandler(Node_MouseEnter);
                         n1.MouseLeave += new MouseEventHandler(Node_MouseLeave);
